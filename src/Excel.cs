@@ -1,4 +1,3 @@
-using APB.CryptoLib.Utils.Core;
 using GosZakupki.Properties;
 using System;
 using System.ComponentModel;

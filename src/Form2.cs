@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using MySql.Data.MySqlClient;
-using APB.CryptoLib.Utils.Core;
 using log4net;
 using log4net.Config;
 using System.Net;
@@ -133,14 +132,12 @@ namespace GosZakupki
             string doc = GenerateStringFromStream(stream);
             string tagSignature = "<signaturesxml>";
             string tagSignature2 = "</signaturesxml>";
-            // IndexOf returns -1 when the opening tag is absent, but adding the tag length makes
-            // start positive, so the -1 test below never catches that case. Example: a missing
-            // "<signaturesxml>" (15 characters) gives start 14.
-            int start = doc.IndexOf(tagSignature) + tagSignature.Length;
+            // IndexOf returns -1 when a tag is absent; the tag length is added only after that
+            // test, so a missing opening or closing tag gives "".
+            int start = doc.IndexOf(tagSignature);
             int end = doc.IndexOf(tagSignature2);
-            // Only a missing closing tag is caught here. With a missing opening tag and the
-            // closing tag before position 14, Substring gets a negative length and throws.
             if (start == -1 || end == -1) return "";
+            start += tagSignature.Length;
             string signature = doc.Substring(start, end - start);
             return signature;
         }
@@ -204,10 +201,10 @@ namespace GosZakupki
         {
             // Host, login and password are stored encrypted in settings and decrypted on every
             // call. The three FTP methods share the same parameters and must be changed together.
-            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256))
+            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256))
             {
-                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256),
-                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256)
+                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256),
+                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256)
                 ),
                 Port = Properties.Settings.Default.PortFTP,
                 ConnectTimeout = 60000
@@ -236,10 +233,10 @@ namespace GosZakupki
 
         public static bool DownloadFromFtp(string fileName, string fileNameFtp)
         {
-            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256))
+            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256))
             {
-                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256),
-                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256)
+                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256),
+                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256)
                 ),
                 Port = Properties.Settings.Default.PortFTP,
                 ConnectTimeout = 60000
@@ -266,10 +263,10 @@ namespace GosZakupki
 
         public static bool ExistFileFtp(string fileNameFtp)
         {
-            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256))
+            var ftpClient = new FtpClient(Connection.Decrypt(Properties.Settings.Default.ServerFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256))
             {
-                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256),
-                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "<passphrase>", "<salt>", "SHA1", 2, "<init-vector>", 256)
+                Credentials = new NetworkCredential(Connection.Decrypt(Properties.Settings.Default.LoginFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256),
+                    Connection.Decrypt(Properties.Settings.Default.PasswordFTP, "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER", "SHA1", 2, "IV_PLACEHOLDER16", 256)
                 ),
                 Port = Properties.Settings.Default.PortFTP,
                 ConnectTimeout = 60000

@@ -217,14 +217,14 @@ namespace GosZakupki
                                          "passport_date,  passport_by, address, " +
                                          "patent, phone, date_set, " +
                                          "date_failed, object, cost, " +
-                                         "date_execution, date_cancellated, base_cancellated, date_entry) " +
+                                         "date_execution, date_cancellated, base_cancellated, date_entry, base_cancellated_file) " +
                                          "VALUES (@client, @type, @cn, @opf, " +
                                          "@name, @location, @postal, " +
                                          "@fio, @passport_series, @passport_number, " +
                                          "@passport_date, @passport_by, @address, " +
                                          "@patent, @phone, @date_set, " +
                                          "@date_failed, @object, @cost, " +
-                                         "@date_execution, @date_cancellated, @base_cancellated, @date_entry)";
+                                         "@date_execution, @date_cancellated, @base_cancellated, @date_entry, @base_cancellated_file)";
 
                     sqlCmd.Parameters.AddWithValue("@client", tB_client.Text);
                     sqlCmd.Parameters.AddWithValue("@type", tB_type.Text);
@@ -341,7 +341,7 @@ namespace GosZakupki
         }
 
         //Получение id отдела из базы данных
-        private static string default_data_dep(string s)
+        internal static string default_data_dep(string s)
         {
             try
             {
@@ -726,7 +726,7 @@ namespace GosZakupki
             DownloadFile(_fileСancellated);
         }
 
-        private int SaveFile(string namepath, string name)
+        internal static int SaveFile(string namepath, string name)
         {
             //загрузка файла на ftp
             if (!MyStatic.UploadToFtp(namepath, name))
@@ -773,7 +773,7 @@ namespace GosZakupki
         }
 
         // Открытие документа
-        private void OpenFile(string id)
+        internal static void OpenFile(string id)
         {
             // Empty when no files row is found, because GetFileInfoMySql returns string.Empty
             // then.
@@ -806,7 +806,7 @@ namespace GosZakupki
         }
 
         // сохранение файла
-        private void DownloadFile(string id)
+        internal static void DownloadFile(string id)
         {
             // The extension and the "/web" prefix are handled as in OpenFile.
             string fileName = GetFileInfoMySql(id);
@@ -845,7 +845,7 @@ namespace GosZakupki
         }
 
         // получение информации о файле
-        private string GetFileInfoMySql(string fileId)
+        internal static string GetFileInfoMySql(string fileId)
         {
             var sqlConn = new MySqlConnection(Connection.Conn);
             // Open runs before the try, so a connection failure goes to the caller rather than
