@@ -46,7 +46,7 @@ start_ftp() {
   [ -f "$RUN/ftp/web/file_zakupki/template/lots.xltx" ] || echo "lots template" > "$RUN/ftp/web/file_zakupki/template/lots.xltx"
   if ! (exec 3<>/dev/tcp/127.0.0.1/$FTP_PORT) 2>/dev/null; then
     nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p $FTP_PORT -u goszakupki -P goszakupki -d "$RUN/ftp" -w \
-      >"$RUN/ftp.log" 2>&1 &
+      >"$RUN/ftp.log" 2>&1 3>&- 4>&- 5>&- 6>&- 7>&- 8>&- 9>&- &
     for _ in $(seq 20); do (exec 3<>/dev/tcp/127.0.0.1/$FTP_PORT) 2>/dev/null && break; sleep 0.5; done
   fi
 }
@@ -55,7 +55,7 @@ start_display() {
   if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
     if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
-      nohup Xvfb :99 -screen 0 1400x900x24 >"$RUN/xvfb.log" 2>&1 &
+      nohup Xvfb :99 -screen 0 1400x900x24 >"$RUN/xvfb.log" 2>&1 3>&- 4>&- 5>&- 6>&- 7>&- 8>&- 9>&- &
       sleep 2
     fi
   fi
@@ -66,7 +66,7 @@ services() {
   start_mariadb
   start_ftp
   start_display
-  export MONO_IOMAP=all LANG=ru_RU.UTF-8 GOSZAKUPKI_ROOT="$ROOT"
+  export MONO_IOMAP=all LANG=ru_RU.UTF-8 DOTNET_CLI_UI_LANGUAGE=en GOSZAKUPKI_ROOT="$ROOT"
 }
 
 build() {

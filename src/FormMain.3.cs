@@ -154,7 +154,7 @@ namespace GosZakupki
         /// empty status. The row id comes from the first selected contract row, so a row must be
         /// selected.
         /// </summary>
-        private void update_status_contracts(int i)
+        internal void update_status_contracts(int i)
         {
             string param = "";
             if (i == 1)
@@ -422,9 +422,9 @@ namespace GosZakupki
                             tSB_modification.Visible = false;
                             tSB_results.Visible = true;
                         }
-                        // A missing results file or filled-in results text hides both actions,
-                        // whatever the modification check decided.
-                        if (dGV_complaints.SelectedRows[0].Cells["results_file"].Value.ToString() == "" || dGV_complaints.SelectedRows[0].Cells["results"].Value.ToString() != "")
+                        // A recorded results file or results text hides both actions, whatever the
+                        // modification check decided.
+                        if (dGV_complaints.SelectedRows[0].Cells["results_file"].Value.ToString() != "" || dGV_complaints.SelectedRows[0].Cells["results"].Value.ToString() != "")
                         {
                             tSB_modification.Visible = false;
                             tSB_results.Visible = false;

@@ -8,9 +8,6 @@ using GosZakupki.Properties;
 
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
-using APB.CryptoLib.Utils;
-using APB.CryptoLib.Utils.Core;
-using GosZakupki.Kontur.Fs;
 using RestSharp;
 using FluentFTP;
 using System.Net.Http;
@@ -26,6 +23,154 @@ namespace GosZakupki
 {
     public partial class FormMain : Form
     {
+        // id ведомства пользователя и его права доступа (флаги из departments)
+        private int _id, _is_rnp, _is_rzgk, _is_com, _is_rzgk_short, _ownership, _is_contr;
+
+        public FormMain(int id, int is_rnp, int is_rzgk, int is_com, int is_admin, int is_rzgk_short, int ownership, int is_contr)
+        {
+            InitializeComponent();
+            _id = id;
+            _is_rnp = is_rnp;
+            _is_rzgk = is_rzgk;
+            _is_com = is_com;
+            _is_rzgk_short = is_rzgk_short;
+            _ownership = ownership;
+            _is_contr = is_contr;
+
+            // Кнопки перехода в админ панель видны только администратору
+            bool admin = is_admin == 1;
+            toolStripButton1.Visible = admin;
+            toolStripButton2.Visible = admin;
+            toolStripButton3.Visible = admin;
+            toolStripButton7.Visible = admin;
+            toolStripButton24.Visible = admin;
+            toolStripButton11.Visible = admin;
+            toolStripButton19.Visible = admin;
+            toolStripButton15.Visible = admin;
+        }
+
+        /// <summary>
+        /// Заполнение всех вкладок при открытии формы
+        /// </summary>
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            // Первая строка выделяется уже при Rows.Add(), пока её ячейки пусты, поэтому кнопки
+            // действий пересчитываются по заполненной строке, как после кнопок "Обновить".
+            LoadFromPurch();
+            if (dGVGosZak.SelectedRows.Count == 1) CellMove();
+            LoadFromPlan();
+            toolStripButton21_Click(null, null);
+            LoadFromPr_re();
+            LoadContr();
+            if (dgvR_kontr.SelectedRows.Count == 1) CellMovekontr();
+            LoadFromSupp();
+            LoadFromCompl();
+            if (dGV_complaints.SelectedRows.Count == 1) CellMovecompl();
+            LoadFromContr();
+            if (dGV_control.SelectedRows.Count == 1) CellMovecontr();
+
+            try
+            {
+                MySqlDataAdapter msda = new MySqlDataAdapter("SELECT name FROM departments ORDER BY name", Connection.Conn);
+                DataTable docs = new DataTable();
+                msda.Fill(docs);
+                // Пустой элемент снимает фильтр по ведомству
+                tB_department.Items.Add("");
+                foreach (DataRow dr in docs.Rows)
+                    tB_department.Items.Add(dr["name"].ToString());
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Возникла ошибка:\n" + exception, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            CheckUpdate(false);
+        }
+
+        /// <summary>
+        /// Заполнение информации о закупках ведомства
+        /// </summary>
+        private void LoadFromPurch()
+        {
+            try
+            {
+                string selectQuerry = "SELECT * FROM purchases WHERE client_id = @id";
+                MySqlDataAdapter msda = new MySqlDataAdapter(selectQuerry, Connection.Conn);
+                msda.SelectCommand.Parameters.AddWithValue("@id", _id);
+                DataTable docs = new DataTable();
+                msda.Fill(docs);
+                LoadFromTablesPurchases(docs);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Возникла ошибка:\n" + exception, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Заполнение информации о планах закупок ведомства
+        /// </summary>
+        private void LoadFromPlan()
+        {
+            try
+            {
+                string selectQuerry = "SELECT * FROM plans WHERE id_department = @id";
+                MySqlDataAdapter msda = new MySqlDataAdapter(selectQuerry, Connection.Conn);
+                msda.SelectCommand.Parameters.AddWithValue("@id", _id);
+                DataTable docs = new DataTable();
+                msda.Fill(docs);
+                LoadFromTablesPlans(docs);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Возникла ошибка:\n" + exception, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Заполнение информации о запросах цен
+        /// </summary>
+        private void LoadFromPr_re()
+        {
+            try
+            {
+                string selectQuerry = "SELECT * FROM price_requests";
+                MySqlDataAdapter msda = new MySqlDataAdapter(selectQuerry, Connection.Conn);
+                DataTable docs = new DataTable();
+                msda.Fill(docs);
+                LoadFromTablesRequest(docs);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Возникла ошибка:\n" + exception, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Заполнение реестра контрактов: контракты ведомства, или всех ведомств при доступе
+        /// к реестру (_is_rzgk / _is_rzgk_short), с фильтром по коду и ведомству
+        /// </summary>
+        private void LoadContr()
+        {
+            try
+            {
+                string selectQuerry;
+                if (_is_rzgk == 1 || _is_rzgk_short == 1)
+                    selectQuerry = "SELECT * FROM contracts WHERE 1=1" + searchcondition();
+                else
+                    selectQuerry = "SELECT * FROM contracts WHERE id_department = @id" + searchcondition();
+                MySqlDataAdapter msda = new MySqlDataAdapter(selectQuerry, Connection.Conn);
+                msda.SelectCommand.Parameters.AddWithValue("@id", _id);
+                DataTable docs = new DataTable();
+                msda.Fill(docs);
+                LoadFromTablesContracts(docs);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Возникла ошибка:\n" + exception, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         /// <summary>
         /// Заполнение информации о поставщиках
         /// </summary>

@@ -678,10 +678,10 @@ namespace GosZakupki
                 myConnection.Open();
                 myCommand = myConnection.CreateCommand();
                 myCommand.CommandText =
-                    "UPDATE change_plans SET status_change = @status_change WHERE id = @id";
+                    "UPDATE change_price_requests SET status_change = @status_change WHERE id = @id";
 
                 myCommand.Parameters.AddWithValue("@status_change", 1);
-                myCommand.Parameters.AddWithValue("@id", _idRequests);
+                myCommand.Parameters.AddWithValue("@id", _rowupd.Cells["id"].Value);
                 myCommand.ExecuteNonQuery();
 
                 otherForm.dGV_change.SelectedRows[0].Cells["status"].Value = @"Изменения приняты";
