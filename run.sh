@@ -54,7 +54,8 @@ start_ftp() {
 start_display() {
   if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
-    if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
+    if ! pgrep -f "Xvfb :99" >/dev/null; then
+      rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
       nohup Xvfb :99 -screen 0 1400x900x24 >"$RUN/xvfb.log" 2>&1 3>&- 4>&- 5>&- 6>&- 7>&- 8>&- 9>&- &
       sleep 2
     fi

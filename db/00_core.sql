@@ -56,8 +56,8 @@ CREATE TABLE logs (
 ) DEFAULT CHARSET=utf8mb4;
 
 INSERT INTO departments (id, name, address, phone, email, is_rnp, is_rzgk, is_rzgk_short, is_com, is_contr, ownership) VALUES
- (1, 'Министерство финансов', 'г. Тирасполь, ул. 25 Октября, 101', '(533) 2-11-11', 'minfin@example.org', 1, 1, 0, 1, 1, 1),
- (2, 'Администрация района', 'г. Бендеры, ул. Ленина, 17', '(552) 2-22-22', 'raion@example.org', 0, 0, 1, 0, 0, 0);
+ (1, 'Министерство финансов', 'г. Тирасполь, ул. 25 Октября, 101', '0 (533) 21111', 'minfin@example.org', 1, 1, 0, 1, 1, 1),
+ (2, 'Администрация района', 'г. Бендеры, ул. Ленина, 17', '0 (552) 22222', 'raion@example.org', 0, 0, 1, 0, 0, 0);
 
 INSERT INTO check_in (id, cert, fio, org, email, is_admin, answer, id_departament, type, is_new, login, password) VALUES
  (1, '', 'суперпользователь', 'Министерство финансов', '', 1, 1, 1, 'login', 0, 'root', MD5('root')),

@@ -72,7 +72,7 @@ CREATE TABLE change_purchases (
 
 INSERT INTO purchases (id, number, status, method_set_executor, object, group_, date_posted, client_id, client_name, client_location, client_postal, client_email, client_phone, client_additional,
   date_start_application, date_end_application, place_application, procedure_application, date_purchase, place_purchase, procedure_valuation, maximum_price, currency, source_financing, terms_payment, documentation, project) VALUES
- (1, '2026-001', 'Подача заявок', 'Открытый аукцион', 'Поставка офисной бумаги', 'Канцелярские товары', '2026-12-01 10:00:00', 1, 'Министерство финансов', 'г. Тирасполь, ул. 25 Октября, 101', 'г. Тирасполь, ул. 25 Октября, 101', 'minfin@example.org', '(533) 2-11-11', '',
+ (1, '2026-001', 'Подача заявок', 'Открытый аукцион', 'Поставка офисной бумаги', 'Канцелярские товары', '2026-12-01 10:00:00', 1, 'Министерство финансов', 'г. Тирасполь, ул. 25 Октября, 101', 'г. Тирасполь, ул. 25 Октября, 101', 'minfin@example.org', '0 (533) 21111', '',
   '2026-12-01 10:00:00', '2026-12-20 17:00:00', 'г. Тирасполь, ул. 25 Октября, 101, каб. 5', 'В письменной форме в запечатанном конверте', '2026-12-21 10:00:00', 'г. Тирасполь, ул. 25 Октября, 101, каб. 5', 'По наименьшей цене', 150000.00, 'рубль ПМР', 'Республиканский бюджет', 'Оплата по факту поставки', NULL, NULL);
 
 INSERT INTO purchases_history (id_purchase, name, date, link) VALUES (1, 'Размещение извещения', '2026-12-01 10:00:00', NULL);

@@ -72,4 +72,4 @@ INSERT INTO plans (id, id_department, number, description, approved, posted, fil
 INSERT INTO regulations (id, id_department, number, approved, posted, file) VALUES
  (1, 1, 'Приказ №12', '2026-02-01 00:00:00', '2026-02-03 00:00:00', NULL);
 INSERT INTO price_requests (id, publication, name, lots, address, phone, email, expiration, files) VALUES
- (1, '2026-12-02 09:00:00', 'Министерство финансов', '[{"name":"Бумага А4","units":"пачка","count":100}]', 'г. Тирасполь, ул. 25 Октября, 101', '(533) 2-11-11', 'minfin@example.org', '2026-12-25 00:00:00', NULL);
+ (1, '2026-12-02 09:00:00', 'Министерство финансов', '[{"name":"Бумага А4","units":"пачка","count":100}]', 'г. Тирасполь, ул. 25 Октября, 101', '0 (533) 21111', 'minfin@example.org', '2026-12-25 00:00:00', NULL);

@@ -1,6 +1,8 @@
 -- Реестр контрактов, документы по контрактам и запросы на изменение контрактов.
 SET NAMES utf8mb4;
 
+-- executor - фискальный код исполнителя; executor_name/opf/location/postal - для ЮЛ, паспорт/адрес/патент - для ФЛ и ИП.
+-- file, executed_file, cancellated_file, invalidated_file - files.id.
 DROP TABLE IF EXISTS contracts;
 CREATE TABLE contracts (
   id INT AUTO_INCREMENT PRIMARY KEY,

@@ -533,6 +533,7 @@ namespace GosZakupki
             this.toolStripButton1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton1.Text = "Админ панель";
             this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
@@ -541,6 +542,7 @@ namespace GosZakupki
             this.tSB_upd1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd1.Name = "tSB_upd1";
+            this.tSB_upd1.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd1.Text = "Доступно обновление";
             this.tSB_upd1.Visible = false;
             this.tSB_upd1.Click += new System.EventHandler(this.tSB_upd1_Click);
@@ -863,6 +865,7 @@ namespace GosZakupki
             this.toolStripButton2.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton2.Text = "Админ панель";
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
@@ -871,6 +874,7 @@ namespace GosZakupki
             this.tSB_upd2.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd2.Name = "tSB_upd2";
+            this.tSB_upd2.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd2.Text = "Доступно обновление";
             this.tSB_upd2.Visible = false;
             this.tSB_upd2.Click += new System.EventHandler(this.tSB_upd2_Click);
@@ -1000,6 +1004,7 @@ namespace GosZakupki
             this.toolStripButton3.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton3.Text = "Админ панель";
             this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             // 
@@ -1008,6 +1013,7 @@ namespace GosZakupki
             this.tSB_upd3.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd3.Name = "tSB_upd3";
+            this.tSB_upd3.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd3.Text = "Доступно обновление";
             this.tSB_upd3.Visible = false;
             this.tSB_upd3.Click += new System.EventHandler(this.tSB_upd3_Click);
@@ -1137,6 +1143,7 @@ namespace GosZakupki
             this.toolStripButton7.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton7.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton7.Name = "toolStripButton7";
+            this.toolStripButton7.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton7.Text = "Админ панель";
             this.toolStripButton7.Click += new System.EventHandler(this.toolStripButton7_Click);
             // 
@@ -1145,6 +1152,7 @@ namespace GosZakupki
             this.tSB_upd4.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd4.Name = "tSB_upd4";
+            this.tSB_upd4.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd4.Text = "Доступно обновление";
             this.tSB_upd4.Visible = false;
             this.tSB_upd4.Click += new System.EventHandler(this.tSB_upd4_Click);
@@ -1347,6 +1355,7 @@ namespace GosZakupki
             this.toolStripButton24.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton24.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton24.Name = "toolStripButton24";
+            this.toolStripButton24.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton24.Text = "Админ панель";
             this.toolStripButton24.Click += new System.EventHandler(this.toolStripButton24_Click);
             // 
@@ -1355,6 +1364,7 @@ namespace GosZakupki
             this.tSB_upd5.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd5.Name = "tSB_upd5";
+            this.tSB_upd5.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd5.Text = "Доступно обновление";
             this.tSB_upd5.Visible = false;
             this.tSB_upd5.Click += new System.EventHandler(this.tSB_upd5_Click);
@@ -1892,6 +1902,7 @@ namespace GosZakupki
             this.toolStripButton11.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton11.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton11.Name = "toolStripButton11";
+            this.toolStripButton11.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton11.Text = "Админ панель";
             this.toolStripButton11.Click += new System.EventHandler(this.toolStripButton11_Click);
             // 
@@ -1900,6 +1911,7 @@ namespace GosZakupki
             this.tSB_upd6.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd6.Name = "tSB_upd6";
+            this.tSB_upd6.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd6.Text = "Доступно обновление";
             this.tSB_upd6.Visible = false;
             this.tSB_upd6.Click += new System.EventHandler(this.tSB_upd6_Click);
@@ -2216,6 +2228,7 @@ namespace GosZakupki
             this.toolStripButton19.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton19.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton19.Name = "toolStripButton19";
+            this.toolStripButton19.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton19.Text = "Админ панель";
             this.toolStripButton19.Click += new System.EventHandler(this.toolStripButton19_Click_1);
             // 
@@ -2224,6 +2237,7 @@ namespace GosZakupki
             this.tSB_upd7.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tSB_upd7.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tSB_upd7.Name = "tSB_upd7";
+            this.tSB_upd7.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.tSB_upd7.Text = "Доступно обновление";
             this.tSB_upd7.Visible = false;
             this.tSB_upd7.Click += new System.EventHandler(this.tSB_upd7_Click);
@@ -2415,6 +2429,7 @@ namespace GosZakupki
             this.toolStripButton15.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton15.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton15.Name = "toolStripButton15";
+            this.toolStripButton15.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton15.Text = "Админ панель";
             this.toolStripButton15.Click += new System.EventHandler(this.toolStripButton15_Click);
             // 
@@ -2423,6 +2438,7 @@ namespace GosZakupki
             this.toolStripButton25.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton25.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton25.Name = "toolStripButton25";
+            this.toolStripButton25.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
             this.toolStripButton25.Text = "Проверить обновления";
             this.toolStripButton25.Click += new System.EventHandler(this.toolStripButton25_Click);
             // 

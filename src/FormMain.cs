@@ -890,7 +890,7 @@ namespace GosZakupki
             {                
                 // The relative path resolves against the process's current working directory. If
                 // the folder is missing, GetFiles throws and the message box shows the exception.
-                string FolderPatch = "temp\\";
+                string FolderPatch = "temp";
                 string[] files = System.IO.Directory.GetFiles(FolderPatch);
                 // Only files directly inside temp are deleted. Subfolders and their contents are
                 // left in place. A locked file stops the loop at that point.

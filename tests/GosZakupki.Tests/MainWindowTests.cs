@@ -28,6 +28,12 @@ namespace GosZakupki.Tests
             return form;
         }
 
+        /// <summary>Closes the window (FormClosing runs) without Application.Exit; answers any message box.</summary>
+        private static void Close(FormMain form)
+        {
+            using (TestEnv.AnswerAllMessageBoxes()) TestEnv.CloseWithoutExit(form);
+        }
+
         private static DataGridView Grid(FormMain form, string name) => TestEnv.Get<DataGridView>(form, name);
 
         // Available is the item's own visibility (Visible also depends on the tab being shown).
@@ -67,7 +73,7 @@ namespace GosZakupki.Tests
                 form.dgvR_kontr.Rows[0].Selected = true;
                 Assert.True(Shown(form, "tSB_isp"));
             }
-            finally { TestEnv.CloseWithoutExit(form); }
+            finally { Close(form); }
         }
 
         [Fact]
@@ -90,7 +96,7 @@ namespace GosZakupki.Tests
                 form.dgvR_kontr.Rows[0].Selected = true;
                 Assert.False(Shown(form, "tSB_isp"));
             }
-            finally { TestEnv.CloseWithoutExit(form); }
+            finally { Close(form); }
 
             // without register access only the department's own contracts
             form = Open(2, 0, 0, 0, 0, 0, 0, 0);
@@ -98,7 +104,7 @@ namespace GosZakupki.Tests
             {
                 Assert.Equal("3402", form.dgvR_kontr.Rows.Cast<DataGridViewRow>().Single().Cells["kod"].Value);
             }
-            finally { TestEnv.CloseWithoutExit(form); }
+            finally { Close(form); }
         }
 
         [Fact]
@@ -124,7 +130,7 @@ namespace GosZakupki.Tests
                 department.SelectedItem = "";
                 Assert.Equal(2, Codes().Length);
             }
-            finally { TestEnv.CloseWithoutExit(form); }
+            finally { Close(form); }
         }
 
         [Fact]
@@ -154,7 +160,7 @@ namespace GosZakupki.Tests
                 TestEnv.Click(form, "tSB_upd3");
                 Assert.Equal("FormNewVersionWindow 9.0.0.0", opened);
             }
-            finally { TestEnv.CloseWithoutExit(form); }
+            finally { Close(form); }
         }
 
         [Fact]
@@ -178,7 +184,7 @@ namespace GosZakupki.Tests
             Assert.All(AdminButtons, b => Assert.True(Shown(form, b)));
             string opened = null;
             TestEnv.OnNextModal(f => { opened = f.GetType().Name; f.Close(); });
-            TestEnv.Click(form, "toolStripButton24");
+            using (TestEnv.AnswerAllMessageBoxes()) TestEnv.Click(form, "toolStripButton24");
             Assert.Equal("FormAdmin", opened);
             Assert.True(form.IsDisposed);
         }
@@ -188,7 +194,9 @@ namespace GosZakupki.Tests
         {
             var form = Open();
             File.WriteAllText(Path.Combine("temp", "document.txt"), "x");
-            TestEnv.CloseWithoutExit(form);
+            TestEnv.Messages.Clear();
+            Close(form);
+            Assert.Empty(TestEnv.Messages);
             Assert.Empty(Directory.GetFiles("temp"));
         }
     }

@@ -24,6 +24,13 @@ namespace GosZakupki.Tests
             return main;
         }
 
+        /// <summary>Closes the main window; a message box from its FormClosing (temp folder) is answered.</summary>
+        private static void CloseMain(FormMain main)
+        {
+            using (TestEnv.AnswerAllMessageBoxes())
+                TestEnv.CloseWithoutExit(main);
+        }
+
         private static DataGridViewRow Select(DataGridView grid, string column, object id)
         {
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(id));
@@ -94,7 +101,7 @@ namespace GosZakupki.Tests
             TestEnv.Invoke(main, "del_plan");
             Assert.Equal(0L, Convert.ToInt64(TestEnv.Scalar("SELECT COUNT(*) FROM plans WHERE number = 'ПЗ-2027'")));
             Assert.Equal(before, grid.RowCount);
-            TestEnv.CloseWithoutExit(main);
+            CloseMain(main);
         }
 
         [Fact]
@@ -112,7 +119,7 @@ namespace GosZakupki.Tests
                 TestEnv.Click(f, "button43");
             });
             TestEnv.Invoke(main, "tSB_info_Plan_Click", null, EventArgs.Empty);
-            TestEnv.CloseWithoutExit(main);
+            CloseMain(main);
 
             var change = TestEnv.Query("SELECT * FROM change_plans");
             Assert.Equal(1, change.Rows.Count);
@@ -158,7 +165,7 @@ namespace GosZakupki.Tests
             });
             TestEnv.Invoke(main, "open_form_info_re");
             Assert.Equal("Министерство финансов|Приказ №15|True", shown);
-            TestEnv.CloseWithoutExit(main);
+            CloseMain(main);
         }
 
         private static void AddLot(Form fpr, string name, string units, decimal count)
@@ -214,7 +221,7 @@ namespace GosZakupki.Tests
             });
             TestEnv.Invoke(main, "open_form_info_purch", 0);
             Assert.Equal(new[] { "Картридж 4 шт", "Бумага А4 50 пачка" }, lots);
-            TestEnv.CloseWithoutExit(main);
+            CloseMain(main);
         }
 
         [Fact]
@@ -230,7 +237,7 @@ namespace GosZakupki.Tests
                 TestEnv.Click(f, "button43");
             });
             TestEnv.Invoke(main, "open_form_info_purch", 1);
-            TestEnv.CloseWithoutExit(main);
+            CloseMain(main);
             var id = TestEnv.Scalar("SELECT id FROM change_price_requests");
 
             TestEnv.LoginAs("admin", "admin");
