@@ -12,7 +12,7 @@ mkdir -p "$RUN"
 
 install_missing() {
   local missing=()
-  for p in mono-complete xvfb mariadb-server python3-pyftpdlib xdg-utils; do
+  for p in mono-complete xvfb mariadb-server python3-pyftpdlib xdg-utils procps; do
     dpkg -s "$p" >/dev/null 2>&1 || missing+=("$p")
   done
   if [ ${#missing[@]} -gt 0 ]; then
