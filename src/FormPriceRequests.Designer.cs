@@ -443,6 +443,7 @@ namespace GosZakupki
                     tB_tel.Text = docs.Rows[0]["phone"].ToString();
                     tB_email.Text = docs.Rows[0]["email"].ToString();
                     tB_reazon.Text = docs.Rows[0]["reazon"].ToString();
+                    dTP_expiration.Value = Convert.ToDateTime(docs.Rows[0]["expiration"]);
                     LoadFromLots(docs);
                 }
             }catch (Exception ex)

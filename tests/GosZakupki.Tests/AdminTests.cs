@@ -193,7 +193,8 @@ namespace GosZakupki.Tests
             Assert.Equal(new[] { "На расмотрении", "Отказано в изменении", "Изменения приняты" }, statuses);
             Assert.Equal(2, Convert.ToInt32(TestEnv.Scalar("SELECT status_change FROM change_purchases")));
             Assert.Equal(1, Convert.ToInt32(TestEnv.Scalar("SELECT status_change FROM change_price_requests")));
-            var pr = TestEnv.Query("SELECT address, lots FROM price_requests WHERE id = 1").Rows[0];
+            var pr = TestEnv.Query("SELECT address, lots, expiration FROM price_requests WHERE id = 1").Rows[0];
+            Assert.Equal(new DateTime(2026, 12, 30), Convert.ToDateTime(pr["expiration"]));
             Assert.Equal("г. Тирасполь, ул. Новая, 1", pr["address"]);
             Assert.Contains("Бумага А3", pr["lots"].ToString());
         }
