@@ -82,15 +82,7 @@ namespace GosZakupki
         // Выбор документа
         private void button10_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileNamePath = fDialog.FileName;
-                _fileName = "/web/file_zakupki/price_requests/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                            Path.GetFileName(fDialog.FileName);
-                label42.Visible = true;
-                label42.Text = "Выбран файл " + _fileNamePath;
-            }
+            FormSuppliers.ChooseFile("price_requests/", label42, ref _fileNamePath, ref _fileName);
         }
     }
 }

@@ -611,15 +611,7 @@ namespace GosZakupki
         private void button10_Click(object sender, EventArgs e)
         {
             // Picking a file only records its paths; the upload happens in AddMySql.
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileContractNamePath = fDialog.FileName;
-                _fileContractName = "/web/file_zakupki/contracts/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                                    Path.GetFileName(fDialog.FileName);
-                label42.Visible = true;
-                label42.Text = "Выбран файл " + _fileContractNamePath;
-            }
+            FormSuppliers.ChooseFile("contracts/", label42, ref _fileContractNamePath, ref _fileContractName);
         }
 
         private void button1_Click(object sender, EventArgs e)

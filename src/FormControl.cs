@@ -203,15 +203,7 @@ namespace GosZakupki
         //Выбор файла приказа
         private void button3_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileOrderNamePath = fDialog.FileName;
-                _fileOrderName = "/web/file_zakupki/control/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                                 Path.GetFileName(fDialog.FileName);
-                label6.Visible = true;
-                label6.Text = "Выбран файл " + _fileOrderNamePath;
-            }
+            FormSuppliers.ChooseFile("control/", label6, ref _fileOrderNamePath, ref _fileOrderName);
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -438,29 +438,16 @@ namespace GosZakupki
             return !error;
         }
 
-        /// <summary>
-        /// Asks for a file and keeps its local path and its remote name.
-        /// </summary>
-        private static void ChooseFile(Label label, ref string namePath, ref string name)
-        {
-            var fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() != DialogResult.OK) return;
-            namePath = fDialog.FileName;
-            name = "/web/file_zakupki/purchases/" + DateTime.Now.ToString().Replace(" ", ":") + "_" + Path.GetFileName(namePath);
-            label.Visible = true;
-            label.Text = "Выбран файл " + namePath;
-        }
-
         //Выбор извещения
         private void button10_Click(object sender, EventArgs e)
         {
-            ChooseFile(label42, ref _fileDocNamePath, ref _fileDocName);
+            FormSuppliers.ChooseFile("purchases/", label42, ref _fileDocNamePath, ref _fileDocName);
         }
 
         //Выбор проекта контракта
         private void button11_Click(object sender, EventArgs e)
         {
-            ChooseFile(label43, ref _fileProjectNamePath, ref _fileProjectName);
+            FormSuppliers.ChooseFile("purchases/", label43, ref _fileProjectNamePath, ref _fileProjectName);
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -711,6 +711,19 @@ namespace GosZakupki
             }
         }
 
+        // Выбор документа другими формами: локальный путь и имя на FTP-сервере, построенное как в button10_Click
+        internal static void ChooseFile(string folder, Label label, ref string namePath, ref string name)
+        {
+            OpenFileDialog fDialog = new OpenFileDialog();
+            if (fDialog.ShowDialog() == DialogResult.OK)
+            {
+                namePath = fDialog.FileName;
+                name = "/web/file_zakupki/" + folder + DateTime.Now.ToString().Replace(" ", ":") + "_" + Path.GetFileName(fDialog.FileName);
+                label.Visible = true;
+                label.Text = "Выбран файл " + namePath;
+            }
+        }
+
         private void panel4_Paint(object sender, PaintEventArgs e)
         {
 

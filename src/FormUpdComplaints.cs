@@ -121,15 +121,7 @@ namespace GosZakupki
         //Выбор документа
         private void button3_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileDocNamePath = fDialog.FileName;
-                _fileDocName = "/web/file_zakupki/complaints/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                               Path.GetFileName(fDialog.FileName);
-                label3.Visible = true;
-                label3.Text = "Выбран файл " + _fileDocNamePath;
-            }
+            FormSuppliers.ChooseFile("complaints/", label3, ref _fileDocNamePath, ref _fileDocName);
         }
     }
 }

@@ -177,29 +177,13 @@ namespace GosZakupki
         //Выбор файла акта
         private void button3_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileActNamePath = fDialog.FileName;
-                _fileActName = "/web/file_zakupki/control/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                               Path.GetFileName(fDialog.FileName);
-                label3.Visible = true;
-                label3.Text = "Выбран файл " + _fileActNamePath;
-            }
+            FormSuppliers.ChooseFile("control/", label3, ref _fileActNamePath, ref _fileActName);
         }
 
         //Выбор файла предписания
         private void button4_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _filePrescriptionNamePath = fDialog.FileName;
-                _filePrescriptionName = "/web/file_zakupki/control/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                                        Path.GetFileName(fDialog.FileName);
-                label7.Visible = true;
-                label7.Text = "Выбран файл " + _filePrescriptionNamePath;
-            }
+            FormSuppliers.ChooseFile("control/", label7, ref _filePrescriptionNamePath, ref _filePrescriptionName);
         }
     }
 }

@@ -224,15 +224,7 @@ namespace GosZakupki
         //Выбор файла жалобы
         private void button3_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fDialog = new OpenFileDialog();
-            if (fDialog.ShowDialog() == DialogResult.OK)
-            {
-                _fileDetailsNamePath = fDialog.FileName;
-                _fileDetailsName = "/web/file_zakupki/complaints/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
-                                   Path.GetFileName(fDialog.FileName);
-                label8.Visible = true;
-                label8.Text = "Выбран файл " + _fileDetailsNamePath;
-            }
+            FormSuppliers.ChooseFile("complaints/", label8, ref _fileDetailsNamePath, ref _fileDetailsName);
         }
 
         private void button1_Click(object sender, EventArgs e)
