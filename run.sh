@@ -67,7 +67,7 @@ services() {
   start_mariadb
   start_ftp
   start_display
-  export MONO_IOMAP=all LANG=ru_RU.UTF-8 DOTNET_CLI_UI_LANGUAGE=en GOSZAKUPKI_ROOT="$ROOT"
+  export LANG=ru_RU.UTF-8 DOTNET_CLI_UI_LANGUAGE=en GOSZAKUPKI_ROOT="$ROOT"
 }
 
 build() {

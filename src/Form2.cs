@@ -144,7 +144,7 @@ namespace GosZakupki
 
         public static string GetFileParam()
         {
-            string path = "Заявки\\param.xml";
+            string path = Path.Combine("Заявки", "param.xml");
             // The relative path resolves against the process working directory, not the executable
             // folder.
             if (!File.Exists(path)) return "";

@@ -332,7 +332,7 @@ namespace GosZakupki
             this.toolStripButton2.Name = "toolStripButton2";
             this.toolStripButton2.Size = new System.Drawing.Size(49, 49);
             this.toolStripButton2.Text = "toolStripButton2";
-            this.toolStripButton2.Visible = false;
+            this.toolStripButton2.ToolTipText = "Запросы на изменение";
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
             // FormAdmin

@@ -8,9 +8,10 @@ namespace GosZakupki
 {
     /// <summary>
     /// Records one document for contract contractId in contracts_documents. The action code
-    /// decides what else happens: 1 marks the contract executed (with the cost), 2 terminated and
-    /// 3 invalidated (with the reason), each with its status; 0 (penalties, penalty payment,
-    /// change) only records the document.
+    /// decides what else happens: 1 asks for the cost, and the execution document («Контракт
+    /// исполнен») marks the contract executed with it, while a payment only records it; 2
+    /// terminated and 3 invalidated (with the reason), each with its status; 0 (penalties,
+    /// penalty payment, change) only records the document.
     /// </summary>
     public partial class FormContractsDocuments : Form
     {
@@ -90,7 +91,7 @@ namespace GosZakupki
                 com.Parameters.AddWithValue("@reason", reason);
                 com.ExecuteNonQuery();
 
-                if (_action >= 1 && _action <= 3)
+                if (_action == 2 || _action == 3 || (_action == 1 && _title == "Контракт исполнен"))
                 {
                     // executed_cost is the third column of "executed"; the other two keep a base.
                     string kind = _action == 1 ? "executed" : _action == 2 ? "cancellated" : "invalidated";

@@ -571,6 +571,7 @@ namespace GosZakupki
         private void tB_department_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadContr();
+            CellMovekontr();
          }
 
         private void tSB_change_contract_Click(object sender, EventArgs e)

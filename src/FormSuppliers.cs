@@ -124,19 +124,19 @@ namespace GosZakupki
                 tB_fio.Text = _row.Cells["fio"].Value.ToString();
                 tB_passport_series.Text = _row.Cells["passport_series"].Value.ToString();
                 tB_passport_number.Text = _row.Cells["passport_number"].Value.ToString();
-                tB_passport_date.Text = _row.Cells["passport_date"].Value.ToString();
+                tB_passport_date.Value = Convert.ToDateTime(_row.Cells["passport_date"].Value);
                 tB_passport_by.Text = _row.Cells["passport_by"].Value.ToString();
                 tB_address.Text = _row.Cells["address"].Value.ToString();
                 tB_patent.Text = _row.Cells["patent"].Value.ToString();
                 tB_phone.Text = _row.Cells["phone"].Value.ToString();
-                // Setting Text makes the picker parse the string, so the grid's date text must be
-                // readable under the current culture.
-                dTP_date_set.Text = _row.Cells["date_set"].Value.ToString();
-                dTP_date_failed.Text = _row.Cells["date_failed"].Value.ToString();
+                // The grid's date text is converted under the current culture before it reaches the
+                // picker.
+                dTP_date_set.Value = Convert.ToDateTime(_row.Cells["date_set"].Value);
+                dTP_date_failed.Value = Convert.ToDateTime(_row.Cells["date_failed"].Value);
                 tB_object.Text = _row.Cells["object_"].Value.ToString();
                 tB_cost.Text = _row.Cells["cost3"].Value.ToString();
-                dTP_date_execution.Text = _row.Cells["date_execution"].Value.ToString();
-                dTP_date_cancellated.Text = _row.Cells["date_cancellated"].Value.ToString();
+                dTP_date_execution.Value = Convert.ToDateTime(_row.Cells["date_execution"].Value);
+                dTP_date_cancellated.Value = Convert.ToDateTime(_row.Cells["date_cancellated"].Value);
                 tB_base_cancellated.Text= _row.Cells["base_cancellated"].Value.ToString();
                 _fileСancellated = _row.Cells["base_cancellated_file"].Value.ToString();
                 // Open and Download stay disabled when no document id is stored. 0 is the id
@@ -800,8 +800,8 @@ namespace GosZakupki
             fileName = fileName.Insert(0, "/web");
 
             // Relative to the working directory. For id "12" and ".pdf" the file is
-            // temp\Документ_12.pdf, so opening the same document again reuses that name.
-            string savePath = "temp\\" + "Документ_" + id + extension;
+            // temp/Документ_12.pdf, so opening the same document again reuses that name.
+            string savePath = Path.Combine("temp", "Документ_" + id + extension);
 
             if (string.IsNullOrEmpty(fileName))
                 MessageBox.Show("Файл пустой или не найден", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -813,6 +813,8 @@ namespace GosZakupki
                 {
                     MessageBox.Show("Документ не был загружен", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                else if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + Path.GetFullPath(savePath) + "\"");
                 else
                     Process.Start(savePath);
             }

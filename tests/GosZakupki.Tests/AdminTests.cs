@@ -188,6 +188,7 @@ namespace GosZakupki.Tests
                 statuses[2] = row.Cells["status"].Value.ToString();
                 form.Close();
             });
+            Assert.True(TestEnv.Get<ToolStripButton>(_admin, "toolStripButton2").Available);
             TestEnv.Click(_admin, "toolStripButton2");
 
             Assert.Equal(new[] { "На расмотрении", "Отказано в изменении", "Изменения приняты" }, statuses);

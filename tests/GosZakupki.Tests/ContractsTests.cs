@@ -170,6 +170,47 @@ namespace GosZakupki.Tests
         }
 
         [Fact]
+        public void Payment_RecordsItsCost_AndLeavesTheContractOpen()
+        {
+            using (Boxes())
+            {
+                var main = OpenMain();
+                var row = Select(main, 1);
+                AnswerDocument(cost: 30000m);
+                TestEnv.Click(main, "tSB_payment");
+
+                var db = TestEnv.Query("SELECT * FROM contracts WHERE id = 1").Rows[0];
+                Assert.Equal("Исполнение", db["status"]);
+                Assert.Equal(0, Convert.ToInt32(db["is_executed"]));
+                Assert.Equal(DBNull.Value, db["executed_cost"]);
+                Assert.Equal(30000m, Convert.ToDecimal(TestEnv.Scalar("SELECT cost FROM contracts_documents WHERE id_contract = 1 AND name = 'Оплата'")));
+                Assert.Equal("Исполнение", row.Cells["status_kon"].Value.ToString());
+                Assert.True(ActionsShown(main));
+                TestEnv.CloseWithoutExit(main);
+                NoErrors();
+            }
+        }
+
+        [Fact]
+        public void DepartmentFilter_LeavingAClosedContract_HidesTheActions()
+        {
+            using (Boxes())
+            {
+                TestEnv.Exec("UPDATE contracts SET status = 'Расторгнут', is_cancellated = 1 WHERE id = 2");
+                var main = OpenMain();
+                Select(main, 1);
+                TestEnv.Invoke(main, "CellMovekontr");
+                Assert.True(ActionsShown(main));
+                TestEnv.Get<ComboBox>(main, "tB_department").SelectedItem = "Администрация района";
+
+                Assert.Equal("3402", main.dgvR_kontr.Rows.Cast<DataGridViewRow>().Single().Cells["kod"].Value.ToString());
+                Assert.False(ActionsShown(main));
+                TestEnv.CloseWithoutExit(main);
+                NoErrors();
+            }
+        }
+
+        [Fact]
         public void DeleteContract_RemovesItFromTableAndGrid()
         {
             using (Boxes())

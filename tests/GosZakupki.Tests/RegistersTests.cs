@@ -25,7 +25,7 @@ namespace GosZakupki.Tests
 
         public void Dispose()
         {
-            // FormClosing empties temp\ and reports a failure in a message box: answer it.
+            // FormClosing empties temp/; a failure there would show a message box: answer it.
             using (TestEnv.AnswerAllMessageBoxes())
                 TestEnv.CloseWithoutExit(_main);
         }
@@ -75,6 +75,7 @@ namespace GosZakupki.Tests
             foreach (var box in new[] { "tB_cn", "tB_opf", "tB_name", "tB_location", "tB_postal", "tB_fio", "tB_object" })
                 TestEnv.Get<TextBox>(f, box).Text = "ООО Тест " + box;
             TestEnv.Get<NumericUpDown>(f, "tB_cost").Value = 500;
+            TestEnv.Get<DateTimePicker>(f, "dTP_date_set").Value = new DateTime(2015, 8, 1);
             if (withBase)
                 TestEnv.Get<TextBox>(f, "tB_base_cancellated").Text = "Решение заказчика";
         }
@@ -107,11 +108,34 @@ namespace GosZakupki.Tests
             Assert.True(MyStatic.DownloadFromFtp(back, "/web" + path));
             Assert.Equal(File.ReadAllText(local), File.ReadAllText(back));
 
-            // The view form offers the document.
+            // The view form shows the stored supplier, locked, and "Открыть" hands the downloaded
+            // document to xdg-open (a stand-in on PATH that writes down what it was given).
             var view = new FormSuppliers(row);
-            using (TestEnv.AnswerAllMessageBoxes())
-                TestEnv.Invoke(view, "FormSuppliers_Load", null, EventArgs.Empty);
-            Assert.True(TestEnv.Get<Button>(view, "button1").Enabled);
+            var bin = Path.Combine(Path.GetTempPath(), "goszakupki-tests", "bin");
+            var opened = Path.Combine(bin, "opened");
+            Directory.CreateDirectory(bin);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nprintf '%s' \"$1\" > " + opened + ".new && mv " + opened + ".new " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            var searchPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + searchPath);
+            int before = TestEnv.Messages.Count;
+            try
+            {
+                using (TestEnv.AnswerAllMessageBoxes())
+                {
+                    TestEnv.Invoke(view, "FormSuppliers_Load", null, EventArgs.Empty);
+                    TestEnv.Click(view, "button1");
+                }
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", searchPath); }
+            Assert.Empty(TestEnv.Messages.Skip(before));
+            Assert.Equal(new DateTime(2015, 8, 1), TestEnv.Get<DateTimePicker>(view, "dTP_date_set").Value.Date);
+            Assert.Equal(500m, TestEnv.Get<NumericUpDown>(view, "tB_cost").Value);
+            Assert.True(TestEnv.Get<TextBox>(view, "tB_base_cancellated").ReadOnly);
+            for (int i = 0; i < 50 && !File.Exists(opened); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(Path.GetFullPath("temp"), Path.GetDirectoryName(File.ReadAllText(opened)));
+            Assert.Equal(File.ReadAllText(local), File.ReadAllText(File.ReadAllText(opened)));
             view.Dispose();
         }
 
