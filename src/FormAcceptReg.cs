@@ -37,7 +37,7 @@ namespace GosZakupki
                 tB_type.Text = _row.Cells["type"].Value?.ToString();
                 cB_admin.Checked = Convert.ToBoolean(_row.Cells["admin"].Value ?? false);
                 _fileId = _row.Cells["file"].Value?.ToString() ?? "";
-                button_file.Visible = _fileId != "" && _fileId != "0";
+                button_file.Visible = FormSuppliers.HasFile(_fileId);
 
                 var adapter = new MySqlDataAdapter("SELECT check_in.login, departments.name FROM check_in " +
                     "LEFT JOIN departments ON departments.id = check_in.id_departament WHERE check_in.id = @id", Connection.Conn);

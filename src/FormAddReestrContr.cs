@@ -175,7 +175,7 @@ namespace GosZakupki
             {
                 MessageBox.Show("Возникла ошибка загрузки формы", "Ошибка загрузки", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            if (_fileContract == "" || _fileContract == "0")
+            if (!FormSuppliers.HasFile(_fileContract))
             {
                 button1.Enabled = false;
                 button2.Enabled = false;

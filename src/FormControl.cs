@@ -85,9 +85,9 @@ namespace GosZakupki
                 _filePrescription = Convert.ToString(_row.Cells["prescription_file"].Value);
 
                 // Open and Download are offered only for documents that are stored.
-                button1.Enabled = button2.Enabled = HasFile(_fileOrder);
-                button4.Enabled = button5.Enabled = HasFile(_fileAct);
-                button6.Enabled = button7.Enabled = HasFile(_filePrescription);
+                button1.Enabled = button2.Enabled = FormSuppliers.HasFile(_fileOrder);
+                button4.Enabled = button5.Enabled = FormSuppliers.HasFile(_fileAct);
+                button6.Enabled = button7.Enabled = FormSuppliers.HasFile(_filePrescription);
 
                 tB_check_type.Enabled = false;
                 tB_control_object.ReadOnly = true;
@@ -98,11 +98,6 @@ namespace GosZakupki
             {
                 MessageBox.Show("Возникла ошибка загрузки формы", "Ошибка загрузки", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        private static bool HasFile(string id)
-        {
-            return id != "" && id != "0";
         }
 
         private void button_ok_Click(object sender, EventArgs e)

@@ -170,8 +170,8 @@ namespace GosZakupki
             _fileDoc = Cell("documentation");
             _fileProject = Cell("project");
             // "" is a NULL id; 0 is never a document of a purchase.
-            button1.Enabled = button2.Enabled = _fileDoc != "" && _fileDoc != "0";
-            button3.Enabled = button4.Enabled = _fileProject != "" && _fileProject != "0";
+            button1.Enabled = button2.Enabled = FormSuppliers.HasFile(_fileDoc);
+            button3.Enabled = button4.Enabled = FormSuppliers.HasFile(_fileProject);
         }
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace GosZakupki
         private void SetFile(object id)
         {
             _fileId = id == null ? "" : id.ToString();
-            bool has = _fileId != "" && _fileId != "0";
+            bool has = FormSuppliers.HasFile(_fileId);
             button1.Enabled = has;
             button2.Enabled = has;
         }
@@ -264,7 +264,7 @@ namespace GosZakupki
                     return;
                 idfile = id_new;
             }
-            else if (_fileId != "" && _fileId != "0")
+            else if (FormSuppliers.HasFile(_fileId))
                 idfile = Convert.ToInt32(_fileId);
 
             var sqlConn = new MySqlConnection(Connection.Conn);
@@ -322,7 +322,7 @@ namespace GosZakupki
                 sqlCmd.Parameters.AddWithValue("@description", tB_description.Text);
                 sqlCmd.Parameters.AddWithValue("@approved", dTP_approved.Value.Date);
                 sqlCmd.Parameters.AddWithValue("@posted", dTP_posted.Value.Date);
-                if (_fileId != "" && _fileId != "0")
+                if (FormSuppliers.HasFile(_fileId))
                     sqlCmd.Parameters.AddWithValue("@file", Convert.ToInt32(_fileId));
                 else
                     sqlCmd.Parameters.AddWithValue("@file", DBNull.Value);

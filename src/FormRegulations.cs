@@ -96,7 +96,7 @@ namespace GosZakupki
             {
                 MessageBox.Show("Возникла ошибка загрузки формы", "Ошибка загрузки", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            if (_fileId == "" || _fileId == "0")
+            if (!FormSuppliers.HasFile(_fileId))
             {
                 button1.Enabled = false;
                 button2.Enabled = false;

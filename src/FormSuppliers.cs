@@ -739,6 +739,12 @@ namespace GosZakupki
             DownloadFile(_fileСancellated);
         }
 
+        // Другие формы: хранится ли id документа. 0 — id, который AddMySql не сохраняет.
+        internal static bool HasFile(string id)
+        {
+            return id != "" && id != "0";
+        }
+
         internal static int SaveFile(string namepath, string name)
         {
             //загрузка файла на ftp

@@ -94,9 +94,9 @@ namespace GosZakupki
                 _fileResults = Convert.ToString(_row.Cells["results_file"].Value);
 
                 // Open and Download are offered only for documents that are stored.
-                button1.Enabled = button2.Enabled = HasFile(_fileDetails);
-                button4.Enabled = button5.Enabled = HasFile(_fileModification);
-                button6.Enabled = button7.Enabled = HasFile(_fileResults);
+                button1.Enabled = button2.Enabled = FormSuppliers.HasFile(_fileDetails);
+                button4.Enabled = button5.Enabled = FormSuppliers.HasFile(_fileModification);
+                button6.Enabled = button7.Enabled = FormSuppliers.HasFile(_fileResults);
 
                 dTP_receipt.Enabled = false;
                 tB_placement.Enabled = false;
@@ -109,11 +109,6 @@ namespace GosZakupki
             {
                 MessageBox.Show("Возникла ошибка загрузки формы", "Ошибка загрузки", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        private static bool HasFile(string id)
-        {
-            return id != "" && id != "0";
         }
 
         private void button_ok_Click(object sender, EventArgs e)
