@@ -70,8 +70,12 @@ namespace GosZakupki
             {
                 client.Connect();
                 if (client.FileExists(fileNameFtp))
+                {
                     client.DownloadFile(fileName, fileNameFtp);
-                MessageBox.Show("Шаблон успешно скачан.");
+                    MessageBox.Show("Шаблон успешно скачан.");
+                }
+                else
+                    MessageBox.Show("Не удалось загрузить файл шаблона.");
             }
             catch (FluentFTP.FtpException)
             {

@@ -35,9 +35,9 @@ namespace GosZakupki
             excelRow.count = (xlSheet.Cells[rowNumber, count_column] as Excel.Range).Value.ToString();
             excelRow.nameOfProduct = (xlSheet.Cells[rowNumber, nameOfProduct_column] as Excel.Range).Value.ToString();
             excelRow.units = (xlSheet.Cells[rowNumber, units_column] as Excel.Range).Value.ToString();
-            // Lot number is the one field neither checked for null nor converted with ToString, so
-            // an empty lot cell leaves it null, and a non-text value is assigned through dynamic.
-            excelRow.lotNumber = (xlSheet.Cells[rowNumber, lotNumber_column] as Excel.Range).Value;
+            // Lot number is the one field not checked for null: an empty lot cell leaves it null, and
+            // a number or a number kept as text is converted to double.
+            excelRow.lotNumber = (xlSheet.Cells[rowNumber, lotNumber_column] as Excel.Range).Value is object lot ? Convert.ToDouble(lot) : (double?)null;
 
             var cost = (xlSheet.Cells[rowNumber, cost_column] as Excel.Range).Value;
             // Cost is optional in this layout: an empty cell becomes an empty string instead of

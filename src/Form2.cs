@@ -363,7 +363,7 @@ namespace GosZakupki
         {
             try
             {
-                StreamReader objReader = new StreamReader(path);
+                using StreamReader objReader = new StreamReader(path);
                 string strLine;
                 strLine = objReader.ReadToEnd();
                 // Every occurrence is replaced, not just the first. An empty oldVal throws, which

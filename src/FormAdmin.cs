@@ -221,8 +221,9 @@ namespace GosZakupki
                 }
             }
             catch
-                (Exception)
+                (Exception ex)
             {
+                MessageBox.Show("Возникла ошибка:\n" + ex, "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

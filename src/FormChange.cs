@@ -130,7 +130,7 @@ namespace GosZakupki
             if (dGV_change.SelectedRows.Count == 0) return;
             if (MessageBox.Show("Отказать в принятии изменений?", "Вопрос", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question) == DialogResult.No) return;
-            update_status(2);
+            if (!update_status(2)) return;
             // The cell is updated directly instead of reloading the grid, because formFill only
             // appends rows and would duplicate them.
             dGV_change.SelectedRows[0].Cells["status"].Value = "Отказано в изменении";
@@ -138,13 +138,13 @@ namespace GosZakupki
 
         /// <summary>
         /// i is written as status_change and uses the same codes as LoadFromTables, where 2 means
-        /// refused.
+        /// refused. False when the database was not updated.
         /// </summary>
-        private void update_status(int i)
+        private bool update_status(int i)
         {
             try
             {
-                var myConnection = new MySqlConnection(Connection.Conn);
+                using var myConnection = new MySqlConnection(Connection.Conn);
                 myConnection.Open();
                 var myCommand = myConnection.CreateCommand();
                 var type_table = "";
@@ -170,10 +170,12 @@ namespace GosZakupki
                 myCommand.Parameters.AddWithValue("@status_change", i);
                 myCommand.Parameters.AddWithValue("@id", Convert.ToInt32(dGV_change.SelectedRows[0].Cells["id"].Value));
                 myCommand.ExecuteNonQuery();
+                return true;
             }
             catch (Exception e)
             {
                 MessageBox.Show($"{e}");
+                return false;
             }
         }
 

@@ -416,9 +416,9 @@ namespace GosZakupki
         }
         /// <summary>
         /// Maps a status code to its stored text. Any code other than 1 to 6 leaves the status
-        /// empty, and that empty text is still written.
+        /// empty, and that empty text is still written. False when the database was not updated.
         /// </summary>
-        private void update_status(int i)
+        private bool update_status(int i)
         {
             string status = "";
             if (i == 1)
@@ -435,7 +435,7 @@ namespace GosZakupki
                 status = "Подача заявок";
             try
             {
-                var conn = new MySqlConnection(Connection.Conn);
+                using var conn = new MySqlConnection(Connection.Conn);
                 conn.Open();
                 var command = conn.CreateCommand();
                 // Both statements run on one command, so the parameters from the first stay
@@ -452,10 +452,12 @@ namespace GosZakupki
                 command.Parameters.AddWithValue("@name", status);
                 command.Parameters.AddWithValue("@date", DateTime.Now);
                 command.ExecuteNonQuery();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex + "");
+                return false;
             }
         }
 

@@ -75,7 +75,7 @@ namespace GosZakupki
                 return;
             // The grid cell is updated in place so CellMove sees the new status and adjusts the
             // toolbar without reloading the purchase list.
-            update_status(5);
+            if (!update_status(5)) return;
             dGVGosZak.SelectedRows[0].Cells["status"].Value = "Признана несостоявшейся";
             CellMove();
         }
@@ -167,10 +167,10 @@ namespace GosZakupki
             // rather than passed up to the caller.
             try
             {
-                MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
+                using MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
                 con.Open();
 
-                MySql.Data.MySqlClient.MySqlCommand cmd = con.CreateCommand();
+                using MySql.Data.MySqlClient.MySqlCommand cmd = con.CreateCommand();
                 cmd.CommandText = "UPDATE contracts SET status = @status WHERE id = @id";
 
                 cmd.Parameters.AddWithValue("@status", param);

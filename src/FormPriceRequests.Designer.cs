@@ -429,6 +429,9 @@ namespace GosZakupki
                     dataAdapter.SelectCommand.Parameters.AddWithValue("@id", _row.Cells["id_req"].Value.ToString());
                     System.Data.DataTable docs = new System.Data.DataTable();
                     dataAdapter.Fill(docs);
+                    tB_address.Text = docs.Rows[0]["address"].ToString();
+                    tB_tel.Text = docs.Rows[0]["phone"].ToString();
+                    tB_email.Text = docs.Rows[0]["email"].ToString();
                     LoadFromLots(docs);
                 }
                 else
@@ -567,9 +570,11 @@ namespace GosZakupki
         private void create_json()
         {
             req = "";
+            // Cyrillic is written as it is; quotes and backslashes stay escaped.
+            var options = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
             foreach (DataGridViewRow r in dGV_price_requests.Rows)
             {
-                string name = r.Cells["name"].Value.ToString().Replace("\"", "\\\"");
+                string name = r.Cells["name"].Value.ToString();
                 MyArrayPr zpr = new MyArrayPr
                 {
                     name = name,
@@ -577,16 +582,12 @@ namespace GosZakupki
                     count = Convert.ToDouble(r.Cells["count"].Value),
                 };
                 if (req == "")
-                    req = JsonSerializer.Serialize(zpr);
+                    req = JsonSerializer.Serialize(zpr, options);
                 else if (req != "")
-                    req += "," + JsonSerializer.Serialize(zpr);
+                    req += "," + JsonSerializer.Serialize(zpr, options);
             }
             req = req.Insert(0, "[");
             req += "]";
-            req = req.Replace(@"\\", @"\");
-            var regex = new System.Text.RegularExpressions.Regex(@"\\u([0-9A-Z]{4})", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
-            req = regex.Replace(req, match => ((char)Int32.Parse(match.Groups[1].Value, System.Globalization.NumberStyles.HexNumber)).ToString());
-            req = req.Replace(@"\\", @"\");
         }
 
         private void Add()
@@ -656,7 +657,7 @@ namespace GosZakupki
         {
             try
             {
-                MySql.Data.MySqlClient.MySqlConnection myConnection = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
+                using MySql.Data.MySqlClient.MySqlConnection myConnection = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
                 myConnection.Open();
                 MySql.Data.MySqlClient.MySqlCommand myCommand = myConnection.CreateCommand();
                 myCommand.CommandText =
@@ -675,9 +676,9 @@ namespace GosZakupki
                 myCommand.Parameters.AddWithValue("@id", _idRequests);
                 myCommand.ExecuteNonQuery();
 
-                myConnection = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
-                myConnection.Open();
-                myCommand = myConnection.CreateCommand();
+                using MySql.Data.MySqlClient.MySqlConnection myConnection2 = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
+                myConnection2.Open();
+                myCommand = myConnection2.CreateCommand();
                 myCommand.CommandText =
                     "UPDATE change_price_requests SET status_change = @status_change WHERE id = @id";
 

@@ -65,9 +65,11 @@ namespace GosZakupki
             // parsing.
             if (dGV_file.Rows.Count != 0)
             {
+                // Cyrillic is written as it is; quotes and backslashes stay escaped.
+                var options = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
                 foreach (DataGridViewRow item in dGV_file.Rows)
                 {
-                    string name_us = item.Cells["name"].Value.ToString().Replace("\"", "\\\"");
+                    string name_us = item.Cells["name"].Value.ToString();
 
                     //создаем объект для JSON-сериализации
                     MyArrayPrice obj = new MyArrayPrice
@@ -80,9 +82,9 @@ namespace GosZakupki
                     // Objects are joined with commas, and the brackets are added once after the
                     // loop, giving [{...},{...}].
                     if (req == "")
-                        req = JsonSerializer.Serialize(obj);
+                        req = JsonSerializer.Serialize(obj, options);
                     else if (req != "")
-                        req = req + "," + JsonSerializer.Serialize(obj);
+                        req = req + "," + JsonSerializer.Serialize(obj, options);
                 }
 
 
@@ -90,14 +92,6 @@ namespace GosZakupki
                 req += "]";
             }
             else req = "";
-
-
-            req = req.Replace("\\\\", "\\");
-
-            //Создать регулярное выражение для поиска кодированных символов escape 16
-            var r = new Regex(@"\\u([0-9A-Z]{4})", RegexOptions.IgnoreCase | RegexOptions.Compiled);
-            req = r.Replace(req, p => ((char)int.Parse(p.Groups[1].Value, System.Globalization.NumberStyles.HexNumber)).ToString());
-           req = req.Replace("\\\\", "\\");
         }
 
         private void button3_Click(object sender, EventArgs e)

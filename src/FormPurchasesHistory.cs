@@ -159,7 +159,7 @@ namespace GosZakupki
 
             try
             {
-                MySqlConnection Con = new MySqlConnection(Connection.Conn);
+                using MySqlConnection Con = new MySqlConnection(Connection.Conn);
                 Con.Open();
                 MySqlCommand Comm = Con.CreateCommand();
                 Comm.CommandText = "UPDATE purchases SET status = @status WHERE id = @id";
@@ -174,6 +174,7 @@ namespace GosZakupki
             catch (Exception ex)
             {
                 MessageBox.Show("" + ex);
+                throw;
             }
         }
 

@@ -200,13 +200,12 @@ namespace GosZakupki
             if (idfile == 0)
                 return;
             var sqlConn = new MySqlConnection(Connection.Conn);
-                // Open runs before the try, so a connection failure goes to the caller instead of
-                // the catch below.
-                sqlConn.Open();
             var sqlCmd = sqlConn.CreateCommand();
                
             try
             {
+                // A connection failure is shown and logged by the catch below.
+                sqlConn.Open();
                 {
                     // Column names here differ from the grid's cell names (object vs object_, cost
                     // vs cost3). Keep both lists in step when adding a field.
@@ -800,10 +799,11 @@ namespace GosZakupki
             // получение расширения
             int index = fileName.LastIndexOf('.');
             // Extension is everything from the last dot. A path ending "act.pdf" gives ".pdf". A
-            // path with no dot makes index -1, and Substring throws.
-            string extension = fileName.Substring(index);
-            // Restores the "/web" prefix that SaveFile stripped before storing.
-            fileName = fileName.Insert(0, "/web");
+            // path with no dot, or no files row, gives no extension.
+            string extension = index == -1 ? "" : fileName.Substring(index);
+            // Restores the "/web" prefix that SaveFile stripped before storing; an empty path stays
+            // empty for the not-found message below.
+            if (fileName != "") fileName = fileName.Insert(0, "/web");
 
             // Relative to the working directory. For id "12" and ".pdf" the file is
             // temp/Документ_12.pdf, so opening the same document again reuses that name.
@@ -833,8 +833,8 @@ namespace GosZakupki
             string fileName = GetFileInfoMySql(id);
             // получение расширения
             int index = fileName.LastIndexOf('.');
-            string extension = fileName.Substring(index);
-            fileName = fileName.Insert(0, "/web");
+            string extension = index == -1 ? "" : fileName.Substring(index);
+            if (fileName != "") fileName = fileName.Insert(0, "/web");
 
             // The filter shows only files with the document's own extension, and the default name
             // matches the one OpenFile uses.

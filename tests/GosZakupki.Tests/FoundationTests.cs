@@ -103,6 +103,9 @@ namespace GosZakupki.Tests
             Assert.Equal("", row.cost);
             Assert.Null(reader.ReadRow(errors, sheet, 3, "A", "B", "C", "D", "E"));
             Assert.Equal(new[] { 3 }, errors);
+            // A lot number kept as text in the sheet.
+            ((Excel.Range)sheet.Cells[2, "A"]).Value = "3";
+            Assert.Equal(3.0, reader.ReadRow(errors, sheet, 2, "A", "B", "C", "D", "E").lotNumber);
 
             ((Excel.Range)sheet.Cells[2, "E"]).Value = 5.5;
             Assert.Null(reader.ReadRowRegistry(errors, sheet, 2, "B", "E", "D", "C", "F"));
@@ -132,6 +135,12 @@ namespace GosZakupki.Tests
             new ExcelHelpForm().DownloadFromFtp(template, "/web/file_zakupki/template/lots.xltx");
             Assert.Contains("Шаблон успешно скачан.", TestEnv.Messages[TestEnv.Messages.Count - 1]);
             Assert.True(File.Exists(template));
+
+            // A template path that the server lacks is not reported as downloaded.
+            TestEnv.AnswerMessageBox();
+            new ExcelHelpForm().DownloadFromFtp(template + ".missing", "/web/file_zakupki/template/absent.xltx");
+            Assert.Contains("Не удалось загрузить файл шаблона.", TestEnv.Messages[TestEnv.Messages.Count - 1]);
+            Assert.False(File.Exists(template + ".missing"));
         }
 
         [Fact]

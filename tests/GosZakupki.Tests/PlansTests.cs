@@ -187,13 +187,13 @@ namespace GosZakupki.Tests
             var grid = TestEnv.Get<DataGridView>(main, "dGV_price_requests");
             TestEnv.OnNextModal(fpr =>
             {
-                AddLot(fpr, "Картридж", "шт", 4);
+                AddLot(fpr, "Картридж HP\\Canon", "шт", 4);
                 AddLot(fpr, "Бумага А4", "пачка", 50);
                 TestEnv.OnNextModal(files =>
                 {
                     TestEnv.OnNextModal(add =>
                     {
-                        TestEnv.Get<TextBox>(add, "tB_description").Text = "Техническое задание";
+                        TestEnv.Get<TextBox>(add, "tB_description").Text = "Техническое задание\\приложение";
                         ChooseFile(add, "price_requests", "tz.pdf");
                         TestEnv.Click(add, "button_ok");
                     });
@@ -203,24 +203,33 @@ namespace GosZakupki.Tests
                 TestEnv.Click(fpr, "button2");
                 TestEnv.Click(fpr, "button1");
             });
-            TestEnv.Invoke(main, "toolStripButton8_Click", null, EventArgs.Empty);
+            int before = TestEnv.Messages.Count;
+            using (TestEnv.AnswerAllMessageBoxes())
+                TestEnv.Invoke(main, "toolStripButton8_Click", null, EventArgs.Empty);
+            Assert.Empty(TestEnv.Messages.Skip(before));
 
             var db = TestEnv.Query("SELECT * FROM price_requests WHERE id <> 1");
             Assert.Equal(1, db.Rows.Count);
-            Assert.Contains("Техническое задание", db.Rows[0]["files"].ToString());
-            Assert.Contains("/file_zakupki/price_requests/", db.Rows[0]["files"].ToString());
+            var file = System.Text.Json.JsonDocument.Parse(db.Rows[0]["files"].ToString()).RootElement[0];
+            Assert.Equal("Техническое задание\\приложение", file.GetProperty("name").GetString());
+            Assert.Contains("/file_zakupki/price_requests/", file.GetProperty("path").GetString());
             var row = Select(grid, "id_req", db.Rows[0]["id"]);
-            Assert.Equal("Картридж, Бумага А4", row.Cells["lots_text"].Value);
+            Assert.Equal("Картридж HP\\Canon, Бумага А4", row.Cells["lots_text"].Value);
 
+            // The view shows the request's own contacts, not the department's.
+            TestEnv.Exec("UPDATE price_requests SET address = 'г. Тирасполь, ул. Свердлова, 1' WHERE id = " + db.Rows[0]["id"]);
             string[] lots = null;
+            string address = null;
             TestEnv.OnNextModal(f =>
             {
                 lots = TestEnv.Get<DataGridView>(f, "dGV_price_requests").Rows.Cast<DataGridViewRow>()
                     .Select(r => r.Cells["name"].Value + " " + r.Cells["count"].Value + " " + r.Cells["units"].Value).ToArray();
+                address = TestEnv.Get<TextBox>(f, "tB_address").Text;
                 f.Close();
             });
             TestEnv.Invoke(main, "open_form_info_purch", 0);
-            Assert.Equal(new[] { "Картридж 4 шт", "Бумага А4 50 пачка" }, lots);
+            Assert.Equal(new[] { "Картридж HP\\Canon 4 шт", "Бумага А4 50 пачка" }, lots);
+            Assert.Equal("г. Тирасполь, ул. Свердлова, 1", address);
             CloseMain(main);
         }
 

@@ -137,6 +137,11 @@ namespace GosZakupki.Tests
             Assert.Equal(Path.GetFullPath("temp"), Path.GetDirectoryName(File.ReadAllText(opened)));
             Assert.Equal(File.ReadAllText(local), File.ReadAllText(File.ReadAllText(opened)));
             view.Dispose();
+
+            // A document id with no files row is reported as not found.
+            TestEnv.AnswerMessageBox();
+            TestEnv.Invoke(typeof(FormSuppliers), "OpenFile", "999");
+            Assert.Contains("Файл пустой или не найден", TestEnv.Messages[TestEnv.Messages.Count - 1]);
         }
 
         [Fact]
