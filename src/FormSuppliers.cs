@@ -373,7 +373,7 @@ namespace GosZakupki
             try
             {
                 {
-                    var sqlConn = new MySqlConnection(Connection.Conn);
+                    using var sqlConn = new MySqlConnection(Connection.Conn);
                     sqlConn.Open();
                     var sqlCmd = sqlConn.CreateCommand();
 
