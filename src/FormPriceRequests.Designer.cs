@@ -570,8 +570,6 @@ namespace GosZakupki
         private void create_json()
         {
             req = "";
-            // Cyrillic is written as it is; quotes and backslashes stay escaped.
-            var options = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
             foreach (DataGridViewRow r in dGV_price_requests.Rows)
             {
                 string name = r.Cells["name"].Value.ToString();
@@ -582,9 +580,9 @@ namespace GosZakupki
                     count = Convert.ToDouble(r.Cells["count"].Value),
                 };
                 if (req == "")
-                    req = JsonSerializer.Serialize(zpr, options);
+                    req = JsonSerializer.Serialize(zpr, FormPurchasesFiles.JsonOptions);
                 else if (req != "")
-                    req += "," + JsonSerializer.Serialize(zpr, options);
+                    req += "," + JsonSerializer.Serialize(zpr, FormPurchasesFiles.JsonOptions);
             }
             req = req.Insert(0, "[");
             req += "]";

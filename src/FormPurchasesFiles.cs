@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json;
-using System.Text.RegularExpressions; //Пространство имен для работы с регулярными выражениями
 
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -58,6 +57,10 @@ namespace GosZakupki
             Close();
         }
 
+        // Cyrillic is written as it is; quotes and backslashes stay escaped. FormPriceRequests writes
+        // its lots with the same options.
+        internal static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
         // Метод формирования строки json
         private void create_json()
         {
@@ -65,8 +68,6 @@ namespace GosZakupki
             // parsing.
             if (dGV_file.Rows.Count != 0)
             {
-                // Cyrillic is written as it is; quotes and backslashes stay escaped.
-                var options = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
                 foreach (DataGridViewRow item in dGV_file.Rows)
                 {
                     string name_us = item.Cells["name"].Value.ToString();
@@ -82,9 +83,9 @@ namespace GosZakupki
                     // Objects are joined with commas, and the brackets are added once after the
                     // loop, giving [{...},{...}].
                     if (req == "")
-                        req = JsonSerializer.Serialize(obj, options);
+                        req = JsonSerializer.Serialize(obj, JsonOptions);
                     else if (req != "")
-                        req = req + "," + JsonSerializer.Serialize(obj, options);
+                        req = req + "," + JsonSerializer.Serialize(obj, JsonOptions);
                 }
 
 
