@@ -26,16 +26,16 @@ namespace GosZakupki
         /// Remote path of the chosen document, including the "/web" prefix. It is built in
         /// button10_Click.
         /// </summary>
-        private string _fileСancellatedName;
+        private string _fileCancellatedName;
         /// <summary>
-        /// Local path of the chosen document. It is set together with _fileСancellatedName.
+        /// Local path of the chosen document. It is set together with _fileCancellatedName.
         /// </summary>
-        private string _fileСancellatedNamePath;
+        private string _fileCancellatedNamePath;
         /// <summary>
         /// Id of the files row, read as text from the grid's base_cancellated_file cell. "" or "0"
         /// means no document is attached.
         /// </summary>
-        private string _fileСancellated;
+        private string _fileCancellated;
 
         /// <summary>
         /// Add mode: only OK and Cancel are shown, and a successful save appends a row to dgvr.
@@ -138,10 +138,10 @@ namespace GosZakupki
                 dTP_date_execution.Value = Convert.ToDateTime(_row.Cells["date_execution"].Value);
                 dTP_date_cancellated.Value = Convert.ToDateTime(_row.Cells["date_cancellated"].Value);
                 tB_base_cancellated.Text= _row.Cells["base_cancellated"].Value.ToString();
-                _fileСancellated = _row.Cells["base_cancellated_file"].Value.ToString();
+                _fileCancellated = _row.Cells["base_cancellated_file"].Value.ToString();
                 // Open and Download stay disabled when no document id is stored. 0 is the id
                 // AddMySql never saves, because it aborts first.
-                if (_fileСancellated == "" || _fileСancellated == "0")
+                if (_fileCancellated == "" || _fileCancellated == "0")
                 {
                     button1.Enabled = false;
                     button2.Enabled = false;
@@ -194,7 +194,7 @@ namespace GosZakupki
             // label42 has no text until button10_Click sets it, so a non-empty label means a file
             // was chosen.
             if (label42.Text != "")
-                idfile = SaveFile(_fileСancellatedNamePath, _fileСancellatedName);
+                idfile = SaveFile(_fileCancellatedNamePath, _fileCancellatedName);
             // A record is written only after its document was uploaded and registered. With no
             // file chosen, or on a failed upload, nothing is saved and the form stays open.
             if (idfile == 0)
@@ -699,14 +699,14 @@ namespace GosZakupki
             OpenFileDialog fDialog = new OpenFileDialog();
             if (fDialog.ShowDialog() == DialogResult.OK)
             {
-                _fileСancellatedNamePath = fDialog.FileName;
+                _fileCancellatedNamePath = fDialog.FileName;
                 // The remote name is the current time, formatted by the current culture with
                 // spaces turned into colons, then "_" and the local file name. Two uploads of the
                 // same name in the same second get the same remote path.
-                _fileСancellatedName = "/web/file_zakupki/suppliers/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
+                _fileCancellatedName = "/web/file_zakupki/suppliers/" + DateTime.Now.ToString().Replace(" ", ":") + "_" +
                                        Path.GetFileName(fDialog.FileName);
                 label42.Visible = true;
-                label42.Text = "Выбран файл " + _fileСancellatedNamePath;
+                label42.Text = "Выбран файл " + _fileCancellatedNamePath;
             }
         }
 
@@ -730,12 +730,12 @@ namespace GosZakupki
 
         private void button1_Click(object sender, EventArgs e)
         {
-            OpenFile(_fileСancellated);
+            OpenFile(_fileCancellated);
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            DownloadFile(_fileСancellated);
+            DownloadFile(_fileCancellated);
         }
 
         // Другие формы: хранится ли id документа. 0 — id, который AddMySql не сохраняет.

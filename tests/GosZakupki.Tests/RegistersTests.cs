@@ -87,7 +87,7 @@ namespace GosZakupki.Tests
             Modal("toolStripButton4", f =>
             {
                 FillSupplier(f, true);
-                local = ChooseFile(f, "_file\u0421ancellatedNamePath", "_file\u0421ancellatedName", "label42", "suppliers", "решение о расторжении");
+                local = ChooseFile(f, "_fileCancellatedNamePath", "_fileCancellatedName", "label42", "suppliers", "решение о расторжении");
                 TestEnv.Click(f, "button_ok");
             });
 
@@ -150,7 +150,7 @@ namespace GosZakupki.Tests
             Modal("toolStripButton4", f =>
             {
                 FillSupplier(f, false);
-                ChooseFile(f, "_file\u0421ancellatedNamePath", "_file\u0421ancellatedName", "label42", "suppliers", "x");
+                ChooseFile(f, "_fileCancellatedNamePath", "_fileCancellatedName", "label42", "suppliers", "x");
                 TestEnv.Click(f, "button_ok");
                 Assert.True(f.Visible);
                 Assert.Equal(Color.Red, TestEnv.Get<Label>(f, "label22").ForeColor);
@@ -217,8 +217,8 @@ namespace GosZakupki.Tests
             Select(grid, 1);
             Assert.False(Shown("tSB_modification") || Shown("tSB_results"));
 
-            var view = new FormСomplaints(grid.Rows[1]);
-            TestEnv.Invoke(view, "FormСomplaints_Load", null, EventArgs.Empty);
+            var view = new FormComplaints(grid.Rows[1]);
+            TestEnv.Invoke(view, "FormComplaints_Load", null, EventArgs.Empty);
             Assert.True(TestEnv.Get<Button>(view, "button1").Enabled && TestEnv.Get<Button>(view, "button4").Enabled && TestEnv.Get<Button>(view, "button6").Enabled);
             Assert.Equal("Жалоба признана обоснованной", TestEnv.Get<TextBox>(view, "tB_results").Text);
             view.Dispose();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace GosZakupki
 {
-    partial class FormСomplaints
+    partial class FormComplaints
     {
         /// <summary>
         /// Required designer variable.
@@ -33,7 +33,7 @@ namespace GosZakupki
         private void InitializeComponent()
         {
             this.components = new Container();
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormСomplaints));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormComplaints));
             this.flowLayoutPanel1 = new FlowLayoutPanel();
             this.panel1 = new Panel();
             this.label1 = new Label();
@@ -310,9 +310,9 @@ namespace GosZakupki
             this.Controls.Add(this.button_Cancel);
             this.Controls.Add(this.button_info);
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "FormСomplaints";
+            this.Name = "FormComplaints";
             this.Text = "Реестр жалоб";
-            this.Load += new System.EventHandler(this.FormСomplaints_Load);
+            this.Load += new System.EventHandler(this.FormComplaints_Load);
             this.flowLayoutPanel1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

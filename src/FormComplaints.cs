@@ -11,7 +11,7 @@ namespace GosZakupki
     /// Реестр жалоб: добавление жалобы (конструктор с таблицей) и просмотр записи (конструктор со
     /// строкой) с открытием и скачиванием файлов жалобы, изменения и результатов рассмотрения.
     /// </summary>
-    public partial class FormСomplaints : Form
+    public partial class FormComplaints : Form
     {
         /// <summary>
         /// Grid that receives the saved row; null in view mode.
@@ -30,7 +30,7 @@ namespace GosZakupki
         /// </summary>
         private string _fileDetails, _fileModification, _fileResults;
 
-        public FormСomplaints(DataGridView dgv)
+        public FormComplaints(DataGridView dgv)
         {
             InitializeComponent();
             _dgv = dgv;
@@ -38,14 +38,14 @@ namespace GosZakupki
             button_Cancel.Visible = true;
         }
 
-        public FormСomplaints(DataGridViewRow row)
+        public FormComplaints(DataGridViewRow row)
         {
             InitializeComponent();
             _row = row;
             button_info.Visible = true;
         }
 
-        private void FormСomplaints_Load(object sender, EventArgs e)
+        private void FormComplaints_Load(object sender, EventArgs e)
         {
             // Заказчики предлагаются из списка отделов, но можно ввести и другого.
             var tbl = new MySqlDataAdapter("SELECT name FROM departments", Connection.Conn);
