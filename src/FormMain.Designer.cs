@@ -437,7 +437,7 @@ namespace GosZakupki
             this.tSB_priost.Name = "tSB_priost";
             this.tSB_priost.Text = "Приостановить";
             this.tSB_priost.Visible = false;
-            this.tSB_priost.Click += new System.EventHandler(this.toolStripButton19_Click);
+            this.tSB_priost.Click += new System.EventHandler(this.tSB_priost_Click);
             this.tSB_voz.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tSB_voz.Name = "tSB_voz";
             this.tSB_voz.Text = "Возобновить";
@@ -447,7 +447,7 @@ namespace GosZakupki
             this.tSB_otmena.Name = "tSB_otmena";
             this.tSB_otmena.Text = "Отменить";
             this.tSB_otmena.Visible = false;
-            this.tSB_otmena.Click += new System.EventHandler(this.toolStripButton20_Click);
+            this.tSB_otmena.Click += new System.EventHandler(this.tSB_otmena_Click);
             this.tSB_nesost.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tSB_nesost.Name = "tSB_nesost";
             this.tSB_nesost.Text = "Признать несостоявшейся";
@@ -953,7 +953,7 @@ namespace GosZakupki
             this.tSB_penalties_pay.Name = "tSB_penalties_pay";
             this.tSB_penalties_pay.Text = "Оплата неустоек";
             this.tSB_penalties_pay.Visible = false;
-            this.tSB_penalties_pay.Click += new System.EventHandler(this.toolStripButton16_Click_1);
+            this.tSB_penalties_pay.Click += new System.EventHandler(this.tSB_penalties_pay_Click);
             this.tSB_chang.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tSB_chang.Name = "tSB_chang";
             this.tSB_chang.Text = "Изменение контракта";
@@ -1609,7 +1609,7 @@ namespace GosZakupki
             this.tSB_contr.Name = "tSB_contr";
             this.tSB_contr.Text = "Акт / предписание";
             this.tSB_contr.Visible = false;
-            this.tSB_contr.Click += new System.EventHandler(this.toolStripButton22_Click);
+            this.tSB_contr.Click += new System.EventHandler(this.tSB_contr_Click);
             this.toolStripButton15.Alignment = ToolStripItemAlignment.Right;
             this.toolStripButton15.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.toolStripButton15.Name = "toolStripButton15";

@@ -397,7 +397,7 @@ namespace GosZakupki
             form.ShowDialog();
         }
 
-        private void toolStripButton19_Click(object sender, EventArgs e)
+        private void tSB_priost_Click(object sender, EventArgs e)
         {
             if (dGVGosZak.SelectedRows.Count == 0) return;
             int id = Convert.ToInt32(dGVGosZak.SelectedRows[0].Cells["id1"].Value);
@@ -406,7 +406,7 @@ namespace GosZakupki
             CellMove();
         }
 
-        private void toolStripButton20_Click(object sender, EventArgs e)
+        private void tSB_otmena_Click(object sender, EventArgs e)
         {
             if (dGVGosZak.SelectedRows.Count == 0) return;
             int id = Convert.ToInt32(dGVGosZak.SelectedRows[0].Cells["id1"].Value);

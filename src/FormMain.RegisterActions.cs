@@ -45,7 +45,7 @@ namespace GosZakupki
         {
             // The new-entry path passes the whole complaints grid, while the double-click path
             // passes only the selected row.
-            FormСomplaints f3 = new FormСomplaints(dGV_complaints);
+            FormComplaints f3 = new FormComplaints(dGV_complaints);
             f3.StartPosition = FormStartPosition.CenterParent;
             f3.ShowDialog();
             if (dGV_complaints.SelectedRows.Count == 1)
@@ -63,7 +63,7 @@ namespace GosZakupki
                 return;
             int c = dGV_complaints.SelectedCells[0].RowIndex;
             // Opens the complaint form for the selected row.
-            FormСomplaints f3 = new FormСomplaints(dGV_complaints.SelectedRows[0]);
+            FormComplaints f3 = new FormComplaints(dGV_complaints.SelectedRows[0]);
             f3.StartPosition = FormStartPosition.CenterParent;
             f3.ShowDialog();
         }
@@ -330,7 +330,7 @@ namespace GosZakupki
                 CellMovekontr();
         }
 
-        private void toolStripButton16_Click_1(object sender, EventArgs e)
+        private void tSB_penalties_pay_Click(object sender, EventArgs e)
         {
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Оплата неустоек (штрафов, пеней)",
@@ -493,7 +493,7 @@ namespace GosZakupki
             CellMovecontr();
         }
 
-        private void toolStripButton22_Click(object sender, EventArgs e)
+        private void tSB_contr_Click(object sender, EventArgs e)
         {
             if (dGV_control.SelectedRows.Count == 0) return;
             int id, c = 0, p = 0;
