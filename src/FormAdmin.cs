@@ -22,15 +22,15 @@ namespace GosZakupki
             _ownership = ownership;
             var version = Application.ProductVersion.Split('.');
             Text += " v" + version[0] + "." + version[1];
-            if (version[2] != (0).ToString())
+            if (version[2] != "0")
             {
                 Text += "." + version[2];
-                if (version[3] != (0).ToString())
+                if (version[3] != "0")
                     Text += "." + version[3];
             }
             else
             {
-                if (version[3] != (0).ToString())
+                if (version[3] != "0")
                     Text += "." + version[2] + "." + version[3];
             }
         }

@@ -240,8 +240,6 @@ namespace GosZakupki
         private void open_form_info_zak(int type)
         {
             if (dGVGosZak.SelectedRows.Count == 0) return;
-            int index = dGVGosZak.SelectedCells[0].RowIndex;
-
             FormGosZak form = new FormGosZak(dGVGosZak.SelectedRows[0], type);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -250,8 +248,6 @@ namespace GosZakupki
         private void open_form_info_plan(int type)
         {
             if (dGV_Plan.SelectedRows.Count == 0) return;
-            int index = dGV_Plan.SelectedCells[0].RowIndex;
-
             FormPlan form = new FormPlan(dGV_Plan.SelectedRows[0], type);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -259,8 +255,6 @@ namespace GosZakupki
         private void open_form_info_re()
         {
             if (dGV_regulation.SelectedRows.Count == 0) return;
-            int index = dGV_regulation.SelectedCells[0].RowIndex;
-
             FormRegulations form = new FormRegulations(dGV_regulation.SelectedRows[0]);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -268,8 +262,6 @@ namespace GosZakupki
         private void open_form_info_purch(int type)
         {
             if (dGV_price_requests.SelectedRows.Count == 0) return;
-            int index = dGV_price_requests.SelectedCells[0].RowIndex;
-
             FormPriceRequests form = new FormPriceRequests(dGV_price_requests.SelectedRows[0], type);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -278,8 +270,6 @@ namespace GosZakupki
         private void open_form_info_kontr(int type)
         {
             if (dgvR_kontr.SelectedRows.Count == 0) return;
-            int index = dgvR_kontr.SelectedCells[0].RowIndex;
-
             FormAddReestrContr form = new FormAddReestrContr(dgvR_kontr.SelectedRows[0], type);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -288,8 +278,6 @@ namespace GosZakupki
         private void open_form_info_suppliers()
         {
             if (dGV_suppliers.SelectedRows.Count == 0) return;
-            int index = dGV_suppliers.SelectedCells[0].RowIndex;
-
             FormSuppliers form = new FormSuppliers(dGV_suppliers.SelectedRows[0]);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
@@ -298,8 +286,6 @@ namespace GosZakupki
         private void open_form_info_control()
         {
             if (dGV_control.SelectedRows.Count == 0) return;
-            int index = dGV_control.SelectedCells[0].RowIndex;
-
             FormControl form = new FormControl(dGV_control.SelectedRows[0]);
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();

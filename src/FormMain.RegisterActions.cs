@@ -61,7 +61,6 @@ namespace GosZakupki
         {
             if (dGV_complaints.SelectedRows.Count == 0)
                 return;
-            int c = dGV_complaints.SelectedCells[0].RowIndex;
             // Opens the complaint form for the selected row.
             FormComplaints f3 = new FormComplaints(dGV_complaints.SelectedRows[0]);
             f3.StartPosition = FormStartPosition.CenterParent;
@@ -134,8 +133,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Контракт исполнен",
                id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-               region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-               year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
                num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             // The numeric argument is the action code for the documents form. It is 1 here and for
             // payment, 2 for termination, 3 for invalidation, and 0 for penalties, penalty payment
@@ -174,7 +171,7 @@ namespace GosZakupki
                 cmd.CommandText = "UPDATE contracts SET status = @status WHERE id = @id";
 
                 cmd.Parameters.AddWithValue("@status", param);
-                cmd.Parameters.AddWithValue("@id", Convert.ToInt32((dgvR_kontr.SelectedRows[0].Cells["id"].Value)));
+                cmd.Parameters.AddWithValue("@id", Convert.ToInt32(dgvR_kontr.SelectedRows[0].Cells["id"].Value));
 
                 cmd.ExecuteNonQuery();
             }
@@ -189,8 +186,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Расторжение",
                 id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-                region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-                year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
                 num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 2, num);
             ff1.StartPosition = FormStartPosition.CenterParent;
@@ -203,8 +198,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Признание недействительным",
                 id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-                region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-                year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
                 num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 3, num);
             ff1.StartPosition = FormStartPosition.CenterParent;
@@ -277,8 +270,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Оплата",
                id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-               region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-               year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
                num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 1, num);
             ff1.StartPosition = FormStartPosition.CenterParent;
@@ -291,8 +282,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Начисление неустоек (штрафов, пеней)",
                id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-               region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-               year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
                num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 0, num);
             ff1.StartPosition = FormStartPosition.CenterParent;
@@ -335,8 +324,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Оплата неустоек (штрафов, пеней)",
               id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-              region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-              year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
               num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 0, num);
             ff1.StartPosition = FormStartPosition.CenterParent;
@@ -348,8 +335,6 @@ namespace GosZakupki
             if (dgvR_kontr.SelectedRows.Count == 0) return;
             string param = "Изменение контракта",
               id = dgvR_kontr.SelectedRows[0].Cells["id"].Value.ToString(),
-              region = dgvR_kontr.SelectedRows[0].Cells["name_department"].Value.ToString(),
-              year = dgvR_kontr.SelectedRows[0].Cells["number"].Value.ToString(),
               num = dgvR_kontr.SelectedRows[0].Cells["kod"].Value.ToString();
             FormContractsDocuments ff1 = new FormContractsDocuments(this, param, Convert.ToInt32(id), 0, num);
             ff1.StartPosition = FormStartPosition.CenterParent;

@@ -581,7 +581,7 @@ namespace GosZakupki
                 };
                 if (req == "")
                     req = JsonSerializer.Serialize(zpr, FormPurchasesFiles.JsonOptions);
-                else if (req != "")
+                else
                     req += "," + JsonSerializer.Serialize(zpr, FormPurchasesFiles.JsonOptions);
             }
             req = req.Insert(0, "[");

@@ -84,7 +84,7 @@ namespace GosZakupki
                     // loop, giving [{...},{...}].
                     if (req == "")
                         req = JsonSerializer.Serialize(obj, JsonOptions);
-                    else if (req != "")
+                    else
                         req = req + "," + JsonSerializer.Serialize(obj, JsonOptions);
                 }
 

@@ -116,8 +116,7 @@ namespace GosZakupki
             if (string.IsNullOrEmpty(path)) return "";
             try
             {
-                string text = System.IO.File.ReadAllText(path);
-            return text;
+                return File.ReadAllText(path);
             }
             catch
             {
@@ -316,8 +315,7 @@ namespace GosZakupki
         {
             // This keeps the list free of duplicates. The comparison is ordinal and
             // case-sensitive.
-            bool flag = (financingList.Count != 0 &&financingList.Contains(item));
-            if (!flag)
+            if (!financingList.Contains(item))
             financingList.Add(item);
         }
     }
