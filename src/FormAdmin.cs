@@ -39,18 +39,18 @@ namespace GosZakupki
         {
             try
             {
-                var a = "SELECT check_in.fio, departments.name FROM check_in, departments WHERE check_in.id_departament=departments.id AND ";
+                var query = "SELECT check_in.fio, departments.name FROM check_in, departments WHERE check_in.id_departament=departments.id AND ";
                 var passHash = "";
                 if (Properties.Settings.Default.radioButton == 1)
                     if (Properties.Settings.Default.check_Cert != String.Empty)
-                        a += "check_in.cert = @cert";
+                        query += "check_in.cert = @cert";
                 if (Properties.Settings.Default.radioButton == 2)
                     if (Properties.Settings.Default.user_login != String.Empty && Properties.Settings.Default.user_pas != String.Empty)
                     {
-                        a += "check_in.login = @login AND check_in.password = @pass";
+                        query += "check_in.login = @login AND check_in.password = @pass";
                         passHash = Connection.GetMd5(Properties.Settings.Default.user_pas);
                     }
-                var adapter = new MySqlDataAdapter(a, Connection.Conn);
+                var adapter = new MySqlDataAdapter(query, Connection.Conn);
                 adapter.SelectCommand.Parameters.AddWithValue("@cert", Properties.Settings.Default.check_Cert);
                 adapter.SelectCommand.Parameters.AddWithValue("@login", Properties.Settings.Default.user_login);
                 adapter.SelectCommand.Parameters.AddWithValue("@pass", passHash);
@@ -80,16 +80,16 @@ namespace GosZakupki
             var s = dGV.SelectedCells[0].RowIndex;
             var row = dGV.Rows[s];
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             CellMove();
         }
 
         private void button_del_Click_1(object sender, EventArgs e)
         {
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormDelReg(id, this, 1) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormDelReg(id, this, 1) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             CellMove();
         }
 
@@ -97,8 +97,8 @@ namespace GosZakupki
         {
 
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormDelReg(id, this, 2) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormDelReg(id, this, 2) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             CellMove();
         }
 
@@ -114,8 +114,8 @@ namespace GosZakupki
 
         private void Button_hist_Click_1(object sender, EventArgs e)
         {
-            var V = new FormHistory(_dep) { StartPosition = FormStartPosition.CenterParent };
-            V.ShowDialog();
+            var form = new FormHistory(_dep) { StartPosition = FormStartPosition.CenterParent };
+            form.ShowDialog();
         }
 
         private void button_add_Click(object sender, EventArgs e)
@@ -123,8 +123,8 @@ namespace GosZakupki
             var s = dGV.SelectedCells[0].RowIndex;
             var row = dGV.Rows[s];
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             CellMove();
         }
 
@@ -155,8 +155,8 @@ namespace GosZakupki
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
             Hide();
-            var V = new FormMain(_dep, _is_rnp, _is_rzgk, _is_com, 1, _is_rzgk_short, _ownership, _is_contr) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormMain(_dep, _is_rnp, _is_rzgk, _is_com, 1, _is_rzgk_short, _ownership, _is_contr) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             Close();
         }
 
@@ -232,11 +232,11 @@ namespace GosZakupki
             var s = dGV.SelectedCells[0].RowIndex;
             var row = dGV.Rows[s];
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0)
+            var form = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 0)
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            V.ShowDialog();
+            form.ShowDialog();
             CellMove();
         }
 
@@ -257,11 +257,11 @@ namespace GosZakupki
                 {
                     if (search)
                     {
-                        var V = new FormNewVersionWindow(serverVersion.ToString())
+                        var form = new FormNewVersionWindow(serverVersion.ToString())
                         {
                             StartPosition = FormStartPosition.CenterParent
                         };
-                        V.ShowDialog();
+                        form.ShowDialog();
                     }
                     else button_update.Visible = true;
                 }
@@ -353,15 +353,15 @@ namespace GosZakupki
             var s = dGV.SelectedCells[0].RowIndex;
             var row = dGV.Rows[s];
             var id = Convert.ToInt32(dGV[0, dGV.CurrentRow.Index].Value.ToString());
-            var V = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 1) { StartPosition = FormStartPosition.CenterScreen };
-            V.ShowDialog();
+            var form = new FormAcceptReg(row, id, this, _is_rnp, _is_rzgk, _is_rzgk_short, _is_com, _is_contr, 1) { StartPosition = FormStartPosition.CenterScreen };
+            form.ShowDialog();
             CellMove();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            var V = new FormChange() { StartPosition = FormStartPosition.CenterParent };
-            V.ShowDialog();
+            var form = new FormChange() { StartPosition = FormStartPosition.CenterParent };
+            form.ShowDialog();
         }
     }
 }

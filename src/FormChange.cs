@@ -28,29 +28,29 @@ namespace GosZakupki
             {
                 // One try covers all four queries, so a failure stops the loading of the tables
                 // after it.
-                var myConnection = new MySqlDataAdapter(
+                var adapter = new MySqlDataAdapter(
                     "SELECT id, status_change, name_department, reazon, date_create FROM change_purchases",
                     Connection.Conn);
-                var sda = new DataTable();
-                myConnection.Fill(sda);
-                LoadFromTables(sda, "Закупка");
-                myConnection = new MySqlDataAdapter(
+                var table = new DataTable();
+                adapter.Fill(table);
+                LoadFromTables(table, "Закупка");
+                adapter = new MySqlDataAdapter(
                     "SELECT id, status_change, name_department, reazon, date_create FROM change_plans", Connection.Conn);
-                sda = new DataTable();
-                myConnection.Fill(sda);
-                LoadFromTables(sda, "План закупок");
-                myConnection = new MySqlDataAdapter(
+                table = new DataTable();
+                adapter.Fill(table);
+                LoadFromTables(table, "План закупок");
+                adapter = new MySqlDataAdapter(
                     "SELECT id, status_change, name_department, reazon, date_create FROM change_price_requests",
                     Connection.Conn);
-                sda = new DataTable();
-                myConnection.Fill(sda);
-                LoadFromTables(sda, "Запрос цен");
-                myConnection = new MySqlDataAdapter(
+                table = new DataTable();
+                adapter.Fill(table);
+                LoadFromTables(table, "Запрос цен");
+                adapter = new MySqlDataAdapter(
                     "SELECT id, status_change, name_department, reazon, date_create FROM change_contracts",
                     Connection.Conn);
-                sda = new DataTable();
-                myConnection.Fill(sda);
-                LoadFromTables(sda, "Контракт");
+                table = new DataTable();
+                adapter.Fill(table);
+                LoadFromTables(table, "Контракт");
             }
             catch (Exception e1)
             {
@@ -105,20 +105,20 @@ namespace GosZakupki
         /// </summary>
         private void dGV_change_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            var rows = dGV_change.Rows[e.RowIndex];
-            if (rows.Cells["status"].Value != null)
+            var row = dGV_change.Rows[e.RowIndex];
+            if (row.Cells["status"].Value != null)
             {
-                rows.Cells["status"].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                switch (rows.Cells["status"].Value.ToString())
+                row.Cells["status"].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                switch (row.Cells["status"].Value.ToString())
                 {
                     case "На расмотрении":
-                        rows.Cells["status"].Style.BackColor = Color.Yellow;
+                        row.Cells["status"].Style.BackColor = Color.Yellow;
                         break;
                     case "Изменения приняты":
-                        rows.Cells["status"].Style.BackColor = Color.Green;
+                        row.Cells["status"].Style.BackColor = Color.Green;
                         break;
                     case "Отказано в изменении":
-                        rows.Cells["status"].Style.BackColor = Color.Red;
+                        row.Cells["status"].Style.BackColor = Color.Red;
                         break;
                 }
             }

@@ -624,17 +624,17 @@ namespace GosZakupki
                 row.Cells["lots_requests"].Value = req;
                 row.Cells["expiration"].Value = dTP_expiration.Value;
 
-                string name221 = "";
+                string lots_text = "";
                 var str = "{\"response\":" + req + "}";
                 Root root = JsonSerializer.Deserialize<Root>(str);
                 foreach (var item in root.response)
                 {
-                    if (name221 == "")
-                        name221 += item.name;
+                    if (lots_text == "")
+                        lots_text += item.name;
                     else
-                        name221 += ", " + item.name;
+                        lots_text += ", " + item.name;
                 }
-                row.Cells["lots_text"].Value = name221;
+                row.Cells["lots_text"].Value = lots_text;
                 Logger.Log.Info(@"Пользователь " + Properties.Settings.Default.check_Cert + "добавлил новый запрос цен.  [ID:" + lastID2 +"]");
                 Connection.AddLogs(Properties.Settings.Default.check_Cert + Properties.Settings.Default.user_login, id_dep.ToString(), @"Добавлен новый запрос цен [ID:" + lastID2 + "]");
             }
