@@ -6,7 +6,7 @@ using Xunit;
 namespace GosZakupki.Tests
 {
     /// <summary>
-    /// Jobs 16-18: registrations (FormAcceptReg, FormDelReg), action history (FormHistory) and change
+    /// Registrations (FormAcceptReg, FormDelReg), action history (FormHistory) and change
     /// requests (FormChange), driven through the admin panel the way an administrator uses it.
     /// </summary>
     public class AdminTests : IDisposable

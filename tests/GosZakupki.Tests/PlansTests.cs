@@ -7,7 +7,7 @@ using Xunit;
 namespace GosZakupki.Tests
 {
     /// <summary>
-    /// Plans, local regulations and price requests (jobs 5, 6, 7) and their change requests (job 18).
+    /// Plans, local regulations and price requests and their change requests.
     /// </summary>
     public class PlansTests
     {

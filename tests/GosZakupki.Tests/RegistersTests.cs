@@ -8,7 +8,7 @@ using Xunit;
 namespace GosZakupki.Tests
 {
     /// <summary>
-    /// Jobs 10-12: unscrupulous suppliers, complaints and inspections, driven through FormMain's toolbar.
+    /// Unscrupulous suppliers, complaints and inspections, driven through FormMain's toolbar.
     /// </summary>
     public class RegistersTests : IDisposable
     {
