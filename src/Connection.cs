@@ -29,7 +29,7 @@ namespace GosZakupki
                     UserID = s.DbNameUser,
                     Password = password,
                     CharacterSet = "utf8mb4",
-                    SslMode = MySqlSslMode.None,
+                    SslMode = MySqlSslMode.Disabled,
                     AllowUserVariables = true
                 };
                 return builder.ConnectionString;
