@@ -674,9 +674,7 @@ namespace GosZakupki
                 myCommand.Parameters.AddWithValue("@id", _idRequests);
                 myCommand.ExecuteNonQuery();
 
-                using MySql.Data.MySqlClient.MySqlConnection myConnection2 = new MySql.Data.MySqlClient.MySqlConnection(Connection.Conn);
-                myConnection2.Open();
-                myCommand = myConnection2.CreateCommand();
+                myCommand = myConnection.CreateCommand();
                 myCommand.CommandText =
                     "UPDATE change_price_requests SET status_change = @status_change WHERE id = @id";
 
